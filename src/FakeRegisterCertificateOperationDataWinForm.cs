@@ -1,0 +1,16 @@
+#region utings
+
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.UI.Common.WinForms;
+
+#endregion
+
+/// <summary>
+/// Closes AbstractDataWinForm over CommonCertificateOperation so the designer can open a form of
+/// that generic base.
+/// </summary>
+public class FakeRegisterCertificateOperationDataWinForm : AbstractDataWinForm<CommonCertificateOperation>
+{
+    public FakeRegisterCertificateOperationDataWinForm()
+    { }
+}
