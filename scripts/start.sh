@@ -1,0 +1,10 @@
+#!/bin/bash
+# Starts the program: PostgreSQL, the database (made and seeded by the program when absent), the main window.
+set -e
+cd "$(dirname "$0")/.."
+source scripts/setup.sh
+su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='daldenia'\"" | grep -q 1 \
+    || su postgres -c "createdb -O daldenia daldenia"
+dotnet build src/IS.DaldeNia.csproj -c Release -nologo -v q
+cd src/bin/Release/net48
+exec mono IS.DaldeNia.exe

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.DAL.Common
+{
+    /// <summary>
+    /// Базовый класс доступа к данным одной сущности.
+    /// </summary>
+    public abstract class AbstractDAO<T> where T : DomainObject
+    {
+        protected readonly UnitOfWork _context;
+
+        protected AbstractDAO(UnitOfWork context)
+        {
+            _context = context;
+        }
+
+        public T GetById(long id)
+        {
+            return _context.DbSet<T>().SingleOrDefault(x => x.Id == id);
+        }
+
+        public List<T> GetAll()
+        {
+            return _context.DbSet<T>().OrderBy(x => x.Id).ToList();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using IS.DaldeNia.Core.Data;
+
+namespace IS.DaldeNia.Platform.DAL.Common
+{
+    /// <summary>
+    /// Инспектор, который работает с программой, и его инспекция.
+    /// </summary>
+    public static class Current
+    {
+        public static Inspector Inspector { get; private set; }
+
+        public static Inspectorate Inspectorate { get; private set; }
+
+        public static long Inspector_Id { get; private set; }
+
+        public static long Inspectorate_Id { get; private set; }
+
+        public static bool IsMain { get; private set; }
+
+        public static byte RegionCode { get; private set; }
+
+        public static void Set(Inspector inspector)
+        {
+            Inspector = inspector;
+            Inspector_Id = inspector.Id;
+            Inspectorate = inspector.Inspectorate;
+            Inspectorate_Id = Inspectorate.Id;
+            IsMain = Inspectorate.IsMain;
+            RegionCode = Inspectorate.Region.Code;
+        }
+    }
+}
