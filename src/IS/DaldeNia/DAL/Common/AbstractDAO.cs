@@ -25,5 +25,18 @@ namespace IS.DaldeNia.DAL.Common
         {
             return _context.DbSet<T>().OrderBy(x => x.Id).ToList();
         }
+
+        /// <summary>
+        /// Забывает загруженные записи, чтобы следующий запрос прочитал их из базы заново.
+        /// </summary>
+        public void Load()
+        {
+            _context.Session.Clear();
+        }
+
+        public void DeleteAndCommit(T item)
+        {
+            _context.Delete(item);
+        }
     }
 }

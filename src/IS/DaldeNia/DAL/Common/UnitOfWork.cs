@@ -36,6 +36,40 @@ namespace IS.DaldeNia.DAL.Common
             return Session.Query<T>();
         }
 
+        /// <summary>
+        /// Сохраняет запись в отдельной транзакции.
+        /// </summary>
+        public void Save(object entity)
+        {
+            Commit(() => Session.SaveOrUpdate(entity));
+        }
+
+        /// <summary>
+        /// Удаляет запись в отдельной транзакции.
+        /// </summary>
+        public void Delete(object entity)
+        {
+            Commit(() => Session.Delete(entity));
+        }
+
+        private void Commit(Action work)
+        {
+            try
+            {
+                using (var transaction = Session.BeginTransaction())
+                {
+                    work();
+                    transaction.Commit();
+                }
+            }
+            catch
+            {
+                // После ошибки сессия не годится для работы: загруженные записи забываются.
+                Session.Clear();
+                throw;
+            }
+        }
+
         public void Dispose()
         {
             Session.Dispose();

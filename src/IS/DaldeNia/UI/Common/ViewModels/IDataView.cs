@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    public interface IDataView<T> : IView
+    {
+        IExecutableForm<T> EditForm { get; }
+    }
+}

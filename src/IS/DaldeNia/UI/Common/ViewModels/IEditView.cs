@@ -1,0 +1,6 @@
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    public interface IEditView : IView
+    {
+    }
+}
