@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
+using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Certificate.WinForms;
+using IS.DaldeNia.UI.Common;
 
 namespace IS.DaldeNia
 {
@@ -13,11 +16,32 @@ namespace IS.DaldeNia
         {
             InitializeComponent();
             Text = Current.Inspectorate.Name;
+            MdiManager.MainForm = this;
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void educationDocumentTypeMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new EducationDocumentTypeDataWinForm(DataFormExecuteType.Edit));
+        }
+
+        private void reasonIssuedMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new ReasonIssueCertificateDataWinForm(DataFormExecuteType.Edit));
+        }
+
+        private void certificateSpecialMarkMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new CertificateSpecialMarkDataWinForm(DataFormExecuteType.Edit));
+        }
+
+        private void certificateFinallyMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new CertificateFinallyDataWinForm(DataFormExecuteType.Edit));
         }
     }
 }

@@ -16,7 +16,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     /// <summary>
     /// Модель представления списка: строки TItem, карточка записи TModel.
     /// </summary>
-    public abstract class AbstractDataViewModel<TItem, TModel, TDAO, TView> : AbstractViewModel
+    public abstract class AbstractDataViewModel<TItem, TModel, TDAO, TView> : AbstractViewModel, IAbstractDataViewModel
         where TItem : DomainObject
         where TModel : DomainObject, new()
         where TDAO : AbstractDAO<TItem>

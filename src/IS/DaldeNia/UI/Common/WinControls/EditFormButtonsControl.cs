@@ -35,7 +35,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
         private void btnSave_Click(object sender, EventArgs e)
         {
             var form = FindForm();
-            form.Validate();
+            form.ValidateChildren();
             if (ViewModelBindingSource != null)
             {
                 ViewModelBindingSource.EndEdit();
