@@ -7,6 +7,6 @@ su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='daldenia'\"
     || su postgres -c "createdb -O daldenia daldenia"
 dotnet build src/IS.DaldeNia.csproj -c Release -nologo -v q
 cd src/bin/Release/net48
-# Without an input method Mono's WinForms crashes on typed keys under Xvfb.
-export MONO_WINFORMS_XIM_STYLE=disabled
+# Without an input method Mono's WinForms crashes on typed keys under Xvfb; dates and months are Russian.
+export MONO_WINFORMS_XIM_STYLE=disabled LANG=ru_RU.UTF-8
 exec mono IS.DaldeNia.exe

@@ -1,5 +1,7 @@
 // Stand-in for DevExpress (not served by any registry here): DevExpress.XtraReports, a plain-text report with [Parameter] marks.
+using System;
 using System.Collections.ObjectModel;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -17,6 +19,7 @@ namespace DevExpress.XtraReports.UI
     {
         private static readonly Regex Mark = new Regex(@"\[(\w+)\]");
         private string _template = string.Empty;
+        private string _name = "Report";
 
         public XtraReport()
         {
@@ -27,7 +30,7 @@ namespace DevExpress.XtraReports.UI
 
         public static XtraReport FromFile(string path, bool loadState)
         {
-            var report = new XtraReport { _template = File.ReadAllText(path, Encoding.UTF8) };
+            var report = new XtraReport { _template = File.ReadAllText(path, Encoding.UTF8), _name = Path.GetFileNameWithoutExtension(path) };
             foreach (Match match in Mark.Matches(report._template))
             {
                 string name = match.Groups[1].Value;
@@ -40,7 +43,8 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>
-        /// Shows the filled report in a modal window with a read-only text box.
+        /// Shows the filled report in a modal window with a read-only text box, and saves it as
+        /// text in the output folder (appSetting OutputFolder) as the printer would print it.
         /// </summary>
         public void ShowPreviewDialog()
         {
@@ -49,6 +53,9 @@ namespace DevExpress.XtraReports.UI
                 Parameter parameter = Parameters[match.Groups[1].Value];
                 return parameter.Value == null ? string.Empty : parameter.Value.ToString();
             });
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["OutputFolder"]);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, _name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".txt"), text);
             using (var form = new Form { Text = "Предварительный просмотр", Size = new Size(700, 600), StartPosition = FormStartPosition.CenterScreen })
             {
                 form.Controls.Add(new TextBox

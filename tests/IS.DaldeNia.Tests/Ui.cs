@@ -62,7 +62,8 @@ namespace IS.DaldeNia.Tests
         }
 
         /// <summary>
-        /// Runs the action, answering every message box it shows; returns the messages' texts.
+        /// Runs the action, answering every message box (and closing every other modal window) it
+        /// shows; returns the messages' texts.
         /// </summary>
         public static List<string> Answering(DialogResult answer, Action action)
         {
@@ -70,9 +71,11 @@ namespace IS.DaldeNia.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(x => x.GetType() == MessageBoxForm).ToList())
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
                 {
-                    texts.Add((string)MessageBoxForm.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    texts.Add(box.GetType() == MessageBoxForm
+                        ? (string)MessageBoxForm.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)
+                        : box.Text);
                     box.DialogResult = answer;
                     box.Close();
                 }

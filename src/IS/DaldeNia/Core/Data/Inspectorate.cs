@@ -9,6 +9,19 @@ namespace IS.DaldeNia.Core.Data
     {
         public string Name { get; set; }
 
+        public int Code { get; set; }
+
+        public string ShortPrintName { get; set; }
+
+        public string LongPrintName { get; set; }
+
+        /// <summary>
+        /// Наименование в винительном падеже.
+        /// </summary>
+        public string AccusativePrintName { get; set; }
+
+        public string Address { get; set; }
+
         /// <summary>
         /// Главная (региональная) инспекция.
         /// </summary>

@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Reflection;
+using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data;
 using NHibernate;
 using NHibernate.Cfg;
@@ -40,10 +42,39 @@ namespace IS.DaldeNia.DAL.Common
             var mapper = new ConventionModelMapper();
             mapper.IsEntity((type, declared) => entities.Contains(type));
             mapper.IsRootEntity((type, declared) => type.BaseType == typeof(DomainObject));
+            // Наследники (операции, лица) хранятся в таблице корневого класса с признаком Discriminator.
+            mapper.IsTablePerClassHierarchy((type, declared) => entities.Any(x => x != type && (x.IsSubclassOf(type) || type.IsSubclassOf(x))));
+            mapper.IsComponent((type, declared) => type == typeof(Address));
+            // Вычисляемые свойства (без set) не хранятся.
+            mapper.IsPersistentProperty((member, declared) => member is PropertyInfo && ((PropertyInfo)member).CanWrite);
             mapper.BeforeMapClass += (inspector, type, map) =>
             {
                 map.Id(id => id.Generator(Generators.Identity));
                 map.Lazy(false);
+                map.Abstract(type.IsAbstract);
+                if (entities.Any(x => x.BaseType == type))
+                {
+                    map.Discriminator(discriminator => discriminator.Column("Discriminator"));
+                    map.DiscriminatorValue(type.Name);
+                }
+                // Представления (имя класса оканчивается на View) создаются в Views.sql и только читаются.
+                if (type.Name.EndsWith("View"))
+                {
+                    map.SchemaAction(SchemaAction.None);
+                    map.Mutable(false);
+                }
+            };
+            mapper.BeforeMapSubclass += (inspector, type, map) =>
+            {
+                map.DiscriminatorValue(type.Name);
+                map.Lazy(false);
+            };
+            mapper.BeforeMapProperty += (inspector, member, map) =>
+            {
+                if (member.LocalMember.GetPropertyOrFieldType() == typeof(string))
+                {
+                    map.Length(4000);
+                }
             };
             mapper.BeforeMapManyToOne += (inspector, member, map) =>
             {
@@ -55,6 +86,17 @@ namespace IS.DaldeNia.DAL.Common
                     map.Insert(false);
                     map.Update(false);
                 }
+            };
+            // Коллекция записей хранится в их таблице столбцом <корневой класс владельца>_Id.
+            mapper.BeforeMapBag += (inspector, member, map) =>
+            {
+                var owner = member.GetContainerEntity(inspector);
+                while (owner.BaseType != typeof(DomainObject))
+                {
+                    owner = owner.BaseType;
+                }
+                map.Key(key => key.Column(owner.Name + "_Id"));
+                map.Cascade(Cascade.All | Cascade.DeleteOrphans);
             };
             return mapper.CompileMappingFor(entities);
         }

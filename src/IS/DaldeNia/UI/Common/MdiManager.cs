@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Forms;
 
@@ -27,6 +28,22 @@ namespace IS.DaldeNia.UI.Common
             // Числовые значения кнопок, значков и ответов WPF и WinForms совпадают.
             return (MessageBoxResult)System.Windows.Forms.MessageBox.Show(owner, text, "Сообщение",
                 (MessageBoxButtons)button, (MessageBoxIcon)image);
+        }
+
+        /// <summary>
+        /// Показывает сообщение поверх главного окна.
+        /// </summary>
+        public static void ShowMessage(string text)
+        {
+            ShowMessage(MainForm, text, MessageBoxButton.OK, MessageBoxImage.Information);
+        }
+
+        /// <summary>
+        /// Показывает сообщение об ошибке с текстом исключения.
+        /// </summary>
+        public static void ShowMessage(string text, Exception ex)
+        {
+            ShowMessage(MainForm, text + Environment.NewLine + ex.Message, MessageBoxButton.OK, MessageBoxImage.Error);
         }
     }
 }

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Операция с удостоверением тракториста-машиниста (постоянным или временным).
+    /// </summary>
+    public class CommonCertificateOperation : Operation
+    {
+        public DateTime? EndDate { get; set; }
+
+        public string CertificateSerie { get; set; }
+
+        public int? CertificateNumber { get; set; }
+
+        /// <summary>
+        /// Причина выдачи.
+        /// </summary>
+        public string ReasonIssued { get; set; }
+
+        /// <summary>
+        /// Заключение.
+        /// </summary>
+        public string CertificateFinally { get; set; }
+
+        public string SpecialNotes { get; set; }
+
+        public string Note { get; set; }
+
+        public string MedicalCertificateNumber { get; set; }
+
+        public string MedicalCertificateIssued { get; set; }
+
+        public DateTime? MedicalCertificateIssueDate { get; set; }
+
+        public string ExamProtocolNumber { get; set; }
+
+        public DateTime? ExamProtocolDate { get; set; }
+
+        public string ExamIssueProtocol { get; set; }
+
+        public bool AI { get; set; }
+
+        public bool AII { get; set; }
+
+        public bool AIII { get; set; }
+
+        public bool AIV { get; set; }
+
+        public bool B { get; set; }
+
+        public bool C { get; set; }
+
+        public bool D { get; set; }
+
+        public bool E { get; set; }
+
+        public bool F { get; set; }
+
+        public ICollection<SubmittedDocument> SubmittedDocument { get; set; } = new List<SubmittedDocument>();
+
+        /// <summary>
+        /// Открытые категории через запятую.
+        /// </summary>
+        public string CategoriesString
+        {
+            get
+            {
+                var categories = new[] { AI, AII, AIII, AIV, B, C, D, E, F };
+                var names = new[] { "AI", "AII", "AIII", "AIV", "B", "C", "D", "E", "F" };
+                return string.Join(", ", names.Where((name, i) => categories[i]));
+            }
+        }
+    }
+}

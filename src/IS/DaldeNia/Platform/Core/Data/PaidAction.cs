@@ -1,0 +1,10 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    /// <summary>
+    /// Платное действие операции.
+    /// </summary>
+    public class PaidAction : DomainObject
+    {
+        public long? PaidActionType_Id { get; set; }
+    }
+}
