@@ -29,17 +29,23 @@ namespace IS.DaldeNia
             UnitOfWork.Configure(connectionString);
             using (var context = new UnitOfWork())
             {
+                ExecuteScript(context, "Views.sql");
                 if (!context.DbSet<Inspectorate>().Any())
                 {
-                    using (var command = context.Session.Connection.CreateCommand())
-                    {
-                        command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Seed.sql"));
-                        command.ExecuteNonQuery();
-                    }
+                    ExecuteScript(context, "Seed.sql");
                 }
 
                 var inspectorId = long.Parse(ConfigurationManager.AppSettings["InspectorId"]);
                 Current.Set(context.DbSet<Inspector>().Single(x => x.Id == inspectorId));
+            }
+        }
+
+        private static void ExecuteScript(UnitOfWork context, string fileName)
+        {
+            using (var command = context.Session.Connection.CreateCommand())
+            {
+                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName));
+                command.ExecuteNonQuery();
             }
         }
     }

@@ -8,6 +8,19 @@ namespace IS.DaldeNia.Core.Data
     /// </summary>
     public class GibddDeprivation : DomainObject
     {
+        /// <summary>
+        /// Фамилия, имя, отчество лишённого.
+        /// </summary>
+        public string FIO { get; set; }
+
+        public DateTime? BirthDate { get; set; }
+
+        public DateTime? ActivateDate { get; set; }
+
+        public DateTime? EndDate { get; set; }
+
+        public long? Inspectorate_Id { get; set; }
+
         public string CourtOrderNumber { get; set; }
 
         public int? DeprivationMonthCount { get; set; }

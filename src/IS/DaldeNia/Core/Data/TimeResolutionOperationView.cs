@@ -37,5 +37,13 @@ namespace IS.DaldeNia.Core.Data
         public string SpecialNotes { get; set; }
 
         public long? Person_Id { get; set; }
+
+        public long? PersonNumber { get; set; }
+
+        public DateTime? DateIssued { get; set; }
+
+        public DateTime? EndDate { get; set; }
+
+        public long? Inspectorate_Id { get; set; }
     }
 }

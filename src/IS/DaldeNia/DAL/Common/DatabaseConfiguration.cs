@@ -36,7 +36,7 @@ namespace IS.DaldeNia.DAL.Common
         private static HbmMapping CreateMapping()
         {
             var entities = typeof(DomainObject).Assembly.GetTypes()
-                .Where(t => typeof(DomainObject).IsAssignableFrom(t) && t != typeof(DomainObject))
+                .Where(t => typeof(DomainObject).IsAssignableFrom(t) && t != typeof(DomainObject) && t.Namespace.Contains(".Core.Data"))
                 .ToList();
 
             var mapper = new ConventionModelMapper();

@@ -37,11 +37,17 @@ namespace IS.DaldeNia.DAL.Common
         }
 
         /// <summary>
-        /// Сохраняет запись в отдельной транзакции.
+        /// Сохраняет записи по порядку в одной транзакции.
         /// </summary>
-        public void Save(object entity)
+        public void Save(params object[] entities)
         {
-            Commit(() => Session.SaveOrUpdate(entity));
+            Commit(() =>
+            {
+                foreach (var entity in entities)
+                {
+                    Session.SaveOrUpdate(entity);
+                }
+            });
         }
 
         /// <summary>

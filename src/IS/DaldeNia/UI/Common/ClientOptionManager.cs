@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 
 namespace IS.DaldeNia.UI.Common
@@ -18,6 +19,39 @@ namespace IS.DaldeNia.UI.Common
             FullAddressInCertificate = bool.Parse(settings["FullAddressInCertificate"]);
             IsPrintFIODirectorInUTM = bool.Parse(settings["IsPrintFIODirectorInUTM"]);
             SpecialNotesToCategories = bool.Parse(settings["SpecialNotesToCategories"]);
+            UsePhotocopy = bool.Parse(settings["UsePhotocopy"]);
+            CheckFine = bool.Parse(settings["CheckFine"]);
+            UseAutoCompleteInspector = bool.Parse(settings["UseAutoCompleteInspector"]);
+            EducationDocumentType = settings["EducationDocumentType"];
+            EducationDocumentIssued = settings["EducationDocumentIssued"];
+            EducationDocumentQualification = settings["EducationDocumentQualification"];
+            EducationDocumentCategories = settings["EducationDocumentCategories"];
+            DateTime issueDate;
+            EducationDocumentIssueDate = DateTime.TryParse(settings["EducationDocumentIssueDate"], CultureInfo.InvariantCulture, DateTimeStyles.None, out issueDate)
+                ? issueDate : (DateTime?)null;
+        }
+
+        /// <summary>
+        /// Сохраняет значения последнего документа об обучении в настройках программы.
+        /// </summary>
+        public static void Save()
+        {
+            var configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            var settings = configuration.AppSettings.Settings;
+            var values = new[]
+            {
+                new[] { "EducationDocumentType", EducationDocumentType },
+                new[] { "EducationDocumentIssued", EducationDocumentIssued },
+                new[] { "EducationDocumentQualification", EducationDocumentQualification },
+                new[] { "EducationDocumentCategories", EducationDocumentCategories },
+                new[] { "EducationDocumentIssueDate", EducationDocumentIssueDate.HasValue ? EducationDocumentIssueDate.Value.ToString("yyyy-MM-dd") : null }
+            };
+            foreach (var value in values)
+            {
+                settings.Remove(value[0]);
+                settings.Add(value[0], value[1]);
+            }
+            configuration.Save(ConfigurationSaveMode.Modified);
         }
 
         /// <summary>
@@ -49,5 +83,33 @@ namespace IS.DaldeNia.UI.Common
         /// Добавлять особые отметки к категориям в личной карточке.
         /// </summary>
         public static bool SpecialNotesToCategories { get; set; }
+
+        /// <summary>
+        /// Вести фотокопии документов.
+        /// </summary>
+        public static bool UsePhotocopy { get; set; }
+
+        /// <summary>
+        /// Проверять неоплаченные штрафы лица.
+        /// </summary>
+        public static bool CheckFine { get; set; }
+
+        /// <summary>
+        /// Подсказки ввода у каждого инспектора свои.
+        /// </summary>
+        public static bool UseAutoCompleteInspector { get; set; }
+
+        /// <summary>
+        /// Значения последнего сохранённого документа об обучении.
+        /// </summary>
+        public static string EducationDocumentType { get; set; }
+
+        public static string EducationDocumentIssued { get; set; }
+
+        public static string EducationDocumentQualification { get; set; }
+
+        public static string EducationDocumentCategories { get; set; }
+
+        public static DateTime? EducationDocumentIssueDate { get; set; }
     }
 }

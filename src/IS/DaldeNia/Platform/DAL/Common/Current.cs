@@ -19,6 +19,11 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
         public static byte RegionCode { get; private set; }
 
+        /// <summary>
+        /// Лицо, открытое в карточке лица.
+        /// </summary>
+        public static PersonView SelectedPersonInPersonDataForm { get; set; }
+
         public static void Set(Inspector inspector)
         {
             Inspector = inspector;

@@ -493,7 +493,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
         #region InnerEvents
 
-        public event Delegates.SimpleEventHandler TimeResolutionChanged;
+        public event Platform.Common.Delegates.SimpleEventHandler TimeResolutionChanged;
 
         protected void OnTimeResolutionChanged()
         {

@@ -164,6 +164,45 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         #endregion
 
+        /// <summary>
+        /// Операцию меняет только инспекция, которая её выполнила.
+        /// </summary>
+        protected bool CheckCanEdit(object item)
+        {
+            var operation = item as Operation;
+            if (operation != null && operation.Inspector != null && operation.Inspector.Inspectorate.Id != Current.Inspectorate_Id)
+            {
+                _view.ShowMessage("Операция выполнена в другой инспекции (" + operation.Inspector.Inspectorate.Name + "). Изменять её нельзя.",
+                    MessageBoxButton.OK, MessageBoxImage.Warning);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Показать можно только существующую запись.
+        /// </summary>
+        protected bool CheckCanShow(object item)
+        {
+            if (item == null)
+            {
+                _view.ShowMessage("Запись отсутствует", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Оплаченные действия выбранной операции удаляются вместе с ней, если пользователь согласен.
+        /// </summary>
+        protected bool CheckCanDeletePaymentDocument()
+        {
+            var operation = SelectedItem as Operation;
+            return operation == null || operation.PaidAction.Count == 0
+                || _view.ShowMessage("К операции привязаны платные действия. Удалить их вместе с операцией?",
+                    MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes;
+        }
+
         protected virtual void CreateToolBar()
         {
             Bars.Clear();

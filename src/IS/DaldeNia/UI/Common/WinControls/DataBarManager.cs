@@ -56,6 +56,13 @@ namespace IS.DaldeNia.UI.Common.WinControls
 
         private static BarItem CreateItem(MyCommand command)
         {
+            var group = command as MyGroupCommand;
+            if (group != null)
+            {
+                var subItem = new BarSubItem { Caption = group.Caption };
+                subItem.LinksPersistInfo.AddRange(group.Commands.Select(x => new LinkPersistInfo(CreateItem(x))).ToArray());
+                return subItem;
+            }
             var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
             item.ItemClick += (s, e) => command.Execute(null);
             return item;

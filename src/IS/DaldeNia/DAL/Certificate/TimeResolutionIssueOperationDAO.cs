@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.DAL.Common;
+
+namespace IS.DaldeNia.DAL.Certificate
+{
+    public class TimeResolutionIssueOperationDAO : AbstractDAO<TimeResolutionIssueOperation>
+    {
+        public TimeResolutionIssueOperationDAO(UnitOfWork context)
+            : base(context)
+        {
+        }
+
+        /// <summary>
+        /// Последнее из действующих временных разрешений лица; null, если действующих нет.
+        /// </summary>
+        public TimeResolutionOperationView GetActiveCertificateView(long personNumber)
+        {
+            var today = DateTime.Today;
+            return _context.DbSet<TimeResolutionOperationView>()
+                .Where(x => x.PersonNumber == personNumber && (x.EndDate == null || x.EndDate >= today))
+                .OrderByDescending(x => x.DateIssued).ThenByDescending(x => x.Id)
+                .FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Временные разрешения лица, кроме действующего.
+        /// </summary>
+        public List<TimeResolutionOperationView> GetArchive(long personNumber)
+        {
+            var active = GetActiveCertificateView(personNumber);
+            var activeId = active == null ? 0 : active.Id;
+            return _context.DbSet<TimeResolutionOperationView>()
+                .Where(x => x.PersonNumber == personNumber && x.Id != activeId)
+                .OrderByDescending(x => x.DateIssued)
+                .ToList();
+        }
+
+        /// <summary>
+        /// Инспектор, выполнивший операцию, с его инспекцией.
+        /// </summary>
+        public Inspector GetInspectorOnIdOperation(long operationId)
+        {
+            return GetById(operationId).Inspector;
+        }
+
+        public void DeleteAndCommit(long id)
+        {
+            DeleteAndCommit(GetById(id));
+        }
+    }
+}

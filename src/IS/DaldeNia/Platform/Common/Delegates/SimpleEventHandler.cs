@@ -1,0 +1,4 @@
+namespace IS.DaldeNia.Platform.Common.Delegates
+{
+    public delegate void SimpleEventHandler();
+}
