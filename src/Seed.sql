@@ -40,6 +40,92 @@ INSERT INTO certificatespecialmark (id, name, inspectorate_id) VALUES
     (2, 'Управление в очках', 1),
     (3, 'Только с ручным управлением', 2);
 
+INSERT INTO identitydocumenttype (id, name) VALUES
+    (1, 'Паспорт гражданина СССР'),
+    (2, 'Заграничный паспорт гражданина РФ'),
+    (3, 'Свидетельство о рождении'),
+    (4, 'Удостоверение личности военнослужащего'),
+    (5, 'Вид на жительство'),
+    (6, 'Паспорт гражданина РФ'),
+    (7, 'Паспорт иностранного гражданина');
+
+-- Persons: 1 is clean (education documents and permits are added to him), 2 is deprived of driving rights by GIBDD,
+-- 3 is under guard control, 4 has an FSSP limitation, 5 is under 16.
+INSERT INTO person (id, discriminator, number, surname, firstname, middlename, birthdate, birthplace, fulladdress,
+                    identitydocumenttype_id, identitydocumentnumber, identitydocumentissued, identitydocumentissuedate) VALUES
+    (1, 'PhysicalPerson', 101, 'Петров', 'Иван', 'Сергеевич', '1990-03-09', 'с. Кедровое', 'г. Далдень, ул. Лесная, д. 5',
+        6, '4512 345678', 'ОВД Далденя', '2010-04-01'),
+    (2, 'PhysicalPerson', 102, 'Соколов', 'Андрей', 'Викторович', '1985-07-14', 'г. Далдень', 'г. Далдень, ул. Речная, д. 12, кв. 3',
+        6, '4506 112233', 'ОВД Далденя', '2005-08-02'),
+    (3, 'PhysicalPerson', 103, 'Кузнецова', 'Мария', 'Олеговна', '1978-11-02', 'пос. Северный', 'Северный район, пос. Северный, ул. Мира, д. 1',
+        6, '4503 445566', 'ОВД Северного района', '2003-12-10'),
+    (4, 'PhysicalPerson', 104, 'Васильев', 'Олег', 'Николаевич', '1969-05-20', 'с. Кедровое', 'с. Кедровое, ул. Полевая, д. 7',
+        6, '4514 778899', 'ОВД Далденя', '2014-06-05'),
+    (5, 'PhysicalPerson', 105, 'Федоров', 'Артём', 'Дмитриевич', '2013-08-19', 'г. Далдень', 'г. Далдень, ул. Лесная, д. 9',
+        3, 'II-ДН 654321', 'Отдел ЗАГС г. Далдень', '2013-08-30');
+
+-- Restrictions, active on any day the database is made.
+INSERT INTO gibdddeprivation (id, fio, birthdate, courtordernumber, activatedate, enddate, deprivationmonthcount, deliverydate, inspectorate_id) VALUES
+    (1, 'Соколов Андрей Викторович', '1985-07-14', '5-118/2026', current_date - interval '6 months', current_date + interval '12 months', 18,
+        current_date - interval '6 months' + interval '3 days', 1);
+
+INSERT INTO guardcontrol (id, person_id, startdate, enddate, reason, inspectorate_id) VALUES
+    (1, 3, current_date - interval '1 month', current_date + interval '11 months', 'Запрос органа дознания', 1);
+
+INSERT INTO utmlimitationbyfssp (id, person_id, documentnumber, startdate, enddate, note) VALUES
+    (1, 4, '12345/26/14001-ИП', current_date - interval '2 months', NULL, 'Задолженность по алиментам');
+
+INSERT INTO inspectorright (inspector_id, objectname, code)
+SELECT i.id, o.name, c.code
+FROM inspector i
+CROSS JOIN (VALUES ('GibddDeprivation'), ('EducationDocument'), ('TimeResolutionIssueOperation')) o (name)
+CROSS JOIN (VALUES ('IN'), ('UP'), ('DL')) c (code);
+
+INSERT INTO educationdocument (id, type, number, issued, qualification, categories, issuedate, physicalperson_id, inspectorate_id) VALUES
+    (1, 'Свидетельство о профессиональном обучении', 'СВ 0012345', 'Далденский аграрный техникум', 'Тракторист-машинист', 'B, C, E',
+        '2008-06-27', 1, 1);
+
+INSERT INTO regionoption (id, number, name, valuedata) VALUES
+    (2, 130, 'Операции с удостоверениями только по заявлениям с портала госуслуг (1)', '0'),
+    (3, 162, 'Повышенная частота запросов лишений через СМЭВ (1)', '0');
+
+INSERT INTO inspectorright (inspector_id, objectname, code)
+SELECT i.id, 'CommonCertificateOperation', c.code FROM inspector i CROSS JOIN (VALUES ('IN'), ('UP'), ('DL')) c (code);
+
+INSERT INTO operationtype (id, name) VALUES
+    (11, 'Замена удостоверения, полученного в другой инспекции'),
+    (13, 'Открытие дополнительных категорий'),
+    (17, 'Замена удостоверения'),
+    (18, 'Выдача временного удостоверения'),
+    (19, 'Выдача удостоверения'),
+    (25, 'Выдача временного разрешения'),
+    (31, 'Замена временного удостоверения');
+
+-- Петров: a replaced licence (the old one in the archive), a temporary licence and temporary permits;
+-- Соколов (deprived): an active licence; Васильев: a licence of the Северный район inspectorate.
+INSERT INTO operation (id, discriminator, person_id, inspector_id, inspectorate_id, operationtype_id, operationdate, enddate,
+                       certificateserie, certificatenumber, reasonissued, specialnotes, ai, aii, aiii, aiv, b, c, d, e, f) VALUES
+    (1, 'CertificateIssueOperation', 1, 1, 1, 19, '2014-05-12', '2024-05-12', 'СВ', 100001, 'Первичное получение', NULL, false, false, false, false, true, false, false, false, false),
+    (2, 'CertificateIssueOperation', 1, 1, 1, 17, '2024-05-13', '2034-05-13', 'СВ', 200002, 'Замена в связи с истечением срока', 'Управление в очках', false, false, false, false, true, true, false, false, false),
+    (3, 'TempCertificateIssueOperation', 1, 1, 1, 18, '2025-02-01', '2025-08-01', 'ВУ', 300, 'Первичное получение', NULL, false, false, false, false, false, false, true, false, false),
+    (4, 'CertificateIssueOperation', 2, 1, 1, 19, '2018-09-20', '2028-09-20', 'СВ', 100004, 'Первичное получение', NULL, false, false, false, false, true, true, false, false, false),
+    (5, 'CertificateIssueOperation', 4, 2, 2, 19, '2019-04-02', '2029-04-02', 'СК', 100005, 'Первичное получение', NULL, false, false, false, false, false, true, false, false, false);
+
+INSERT INTO operation (id, discriminator, operationtype_id, person_id, inspector_id, inspectorate_id, operationdate, enddate,
+                       seriecertificate, numbercertificate, ai, aii, aiii, aiv, b, c, d, e, f, reasonissued, specialnotes, note) VALUES
+    (101, 'TimeResolutionIssueOperation', 25, 1, 1, 1, current_date - interval '10 days', current_date + interval '50 days',
+        'ВР', 42, false, false, false, false, true, true, false, false, false, 'Первичное получение', 'Медицинские ограничения', NULL),
+    (102, 'TimeResolutionIssueOperation', 25, 1, 1, 1, current_date - interval '400 days', current_date - interval '340 days',
+        'ВР', 17, false, false, false, false, true, false, false, false, false, 'Первичное получение', NULL, NULL);
+
+INSERT INTO specialdocumentblock (id, serie) VALUES (101, 'ТР');
+
+INSERT INTO specialdocument (id, number, specialdocumentblock_id) VALUES (101, 501, 101), (102, 117, 101);
+
+INSERT INTO operationspecialdocument (id, specialdocumenttype_id, specialdocument_id, operation_id) VALUES
+    (101, 3, 101, 101),
+    (102, 3, 102, 102);
+
 -- Identity sequences continue after the ids given above.
 DO $$
 DECLARE t record;

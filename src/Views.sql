@@ -1,6 +1,6 @@
 -- Read-only views of the mapped *View classes, made anew at every start after the schema is updated.
 
-DROP VIEW IF EXISTS personview, timeresolutionoperationview, unitedpersonrestrictionview;
+DROP VIEW IF EXISTS personview, timeresolutionoperationview, unitedpersonrestrictionview, certificateissueview, usmtcommoncertificateoperationview, gisgmpchargeview;
 
 CREATE VIEW personview AS
 SELECT p.id, p.number, concat_ws(' ', p.surname, p.firstname, p.middlename) AS name, p.fulladdress AS address, p.birthdate,
@@ -35,3 +35,32 @@ FROM guardcontrol g
 UNION ALL
 SELECT l.id, l.person_id, 2, 'Ограничение ФССП, постановление ' || coalesce(l.documentnumber, ''), l.startdate, l.enddate
 FROM utmlimitationbyfssp l;
+
+CREATE VIEW certificateissueview AS
+SELECT o.id, o.person_id, p.number AS personnumber, o.inspectorate_id, i.name AS inspectoratename,
+       o.discriminator = 'CertificateIssueOperation' AS iscertificate,
+       CASE WHEN o.discriminator = 'CertificateIssueOperation' THEN 'Удостоверение тракториста-машиниста' ELSE 'Временное удостоверение' END AS type,
+       coalesce(o.certificateserie, b.serie) AS serie, coalesce(o.certificatenumber, d.number) AS number, b.subtype_id AS subtypeid,
+       o.operationdate AS dateissued, o.enddate, coalesce(o.enddate < current_date, false) AS isinvalid,
+       concat_ws(', ', CASE WHEN o.ai THEN 'AI' END, CASE WHEN o.aii THEN 'AII' END, CASE WHEN o.aiii THEN 'AIII' END, CASE WHEN o.aiv THEN 'AIV' END,
+                 CASE WHEN o.b THEN 'B' END, CASE WHEN o.c THEN 'C' END, CASE WHEN o.d THEN 'D' END, CASE WHEN o.e THEN 'E' END,
+                 CASE WHEN o.f THEN 'F' END) AS categories,
+       o.ai, o.aii, o.aiii, o.aiv, o.b, o.c, o.d, o.e, o.f, o.specialnotes, o.note, t.name AS operationname,
+       o.medicalcertificateissued AS issuedmedical, o.medicalcertificateissuedate AS dateissuedmedical, o.medicalcertificatenumber AS numbermedical,
+       o.examprotocoldate, o.examprotocolnumber, o.examissueprotocol
+FROM operation o
+JOIN person p ON p.id = o.person_id
+LEFT JOIN inspectorate i ON i.id = o.inspectorate_id
+LEFT JOIN operationtype t ON t.id = o.operationtype_id
+LEFT JOIN operationspecialdocument s ON s.operation_id = o.id AND s.specialdocumenttype_id IN (1, 2)
+LEFT JOIN specialdocument d ON d.id = s.specialdocument_id
+LEFT JOIN specialdocumentblock b ON b.id = d.specialdocumentblock_id
+WHERE o.discriminator IN ('CertificateIssueOperation', 'TempCertificateIssueOperation');
+
+CREATE VIEW usmtcommoncertificateoperationview AS
+SELECT id, surname, firstname, middlename, birthdate, passportserie, passportnumber, certificateserie, certificatenumber, categories, issuedate, regionname
+FROM usmtcommoncertificateoperation;
+
+CREATE VIEW gisgmpchargeview AS
+SELECT id, uin, person_id, operation_id, purpose, amount, chargedate, ispaid
+FROM gisgmpcharge;

@@ -208,7 +208,7 @@ namespace IS.DaldeNia.Tests
 
             var text = Sample.Printed(() => CertificateReportManager.PrintProtocolExam("ПР-9", 2023, "1", null, null, 2));
 
-            Assert.Contains("101\tПетров Иван Сергеевич\t09.03.1990", text);
+            Assert.Contains("9101\tПетров Иван Сергеевич\t09.03.1990", text);
             Assert.Contains("B, C", text);
             Assert.Contains("Иванов Пётр Сергеевич", text);
         }

@@ -23,7 +23,7 @@ namespace IS.DaldeNia.Tests
                 Address = new Address { FullAddress = "г. Далдень, ул. Лесная, д. 5" },
                 IdentityDocumentType = new IdentityDocumentType { Id = 6, Name = "Паспорт гражданина РФ" },
                 IdentityDocumentNumber = "4512 345678", IdentityDocumentIssued = "ОВД Далденя", IdentityDocumentIssueDate = new DateTime(2010, 4, 1),
-                Number = 101
+                Number = 9101
             };
         }
 

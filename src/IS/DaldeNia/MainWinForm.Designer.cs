@@ -18,6 +18,7 @@ namespace IS.DaldeNia
             this.mainMenuStrip = new System.Windows.Forms.MenuStrip();
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.personsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.referenceBooksMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.educationDocumentTypeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reasonIssuedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -30,6 +31,7 @@ namespace IS.DaldeNia
             // 
             this.mainMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
+            this.personsMenuItem,
             this.referenceBooksMenuItem});
             this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
@@ -48,6 +50,12 @@ namespace IS.DaldeNia
             this.exitMenuItem.Name = "exitMenuItem";
             this.exitMenuItem.Text = "Выход";
             this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
+            // 
+            // personsMenuItem
+            // 
+            this.personsMenuItem.Name = "personsMenuItem";
+            this.personsMenuItem.Text = "Лица";
+            this.personsMenuItem.Click += new System.EventHandler(this.personsMenuItem_Click);
             // 
             // referenceBooksMenuItem
             // 
@@ -101,6 +109,7 @@ namespace IS.DaldeNia
         private System.Windows.Forms.MenuStrip mainMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem personsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem referenceBooksMenuItem;
         private System.Windows.Forms.ToolStripMenuItem educationDocumentTypeMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reasonIssuedMenuItem;

@@ -17,11 +17,17 @@ namespace IS.DaldeNia
             InitializeComponent();
             Text = Current.Inspectorate.Name;
             MdiManager.MainForm = this;
+            ShowPersonCallback.CallbackEventHandler = PersonCardWinForm.Open;
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void personsMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new PersonDataWinForm());
         }
 
         private void educationDocumentTypeMenuItem_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Domain.Certificate;
+using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
 
 namespace IS.DaldeNia.DAL.Certificate
@@ -11,6 +12,72 @@ namespace IS.DaldeNia.DAL.Certificate
         public CommonCertificateOperationDAO(UnitOfWork context)
             : base(context)
         {
+        }
+
+        /// <summary>
+        /// Удостоверения лица одного вида (постоянные или временные), последнее - первым.
+        /// </summary>
+        private IQueryable<CertificateIssueView> Certificates(long personNumber, bool isCertificate)
+        {
+            // Записи, изменённые в других сессиях, читаются заново.
+            Load();
+            return _context.DbSet<CertificateIssueView>()
+                .Where(x => x.PersonNumber == personNumber && x.IsCertificate == isCertificate)
+                .OrderByDescending(x => x.DateIssued).ThenByDescending(x => x.Id);
+        }
+
+        /// <summary>
+        /// Действующее удостоверение лица: последнее выданное; null, если удостоверений нет.
+        /// </summary>
+        public CertificateIssueView GetActiveCertificateView(long personNumber, bool isCertificate)
+        {
+            return Certificates(personNumber, isCertificate).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Прежние удостоверения лица.
+        /// </summary>
+        public List<CertificateIssueView> GetArchiveView(long personNumber, bool isCertificate)
+        {
+            return Certificates(personNumber, isCertificate).ToList().Skip(1).ToList();
+        }
+
+        /// <summary>
+        /// Инспектор, выполнивший операцию, с его инспекцией.
+        /// </summary>
+        public Inspector GetInspectorOnIdOperation(long operationId)
+        {
+            return GetById(operationId).Inspector;
+        }
+
+        public void DeleteAndCommit(long id)
+        {
+            DeleteAndCommit(GetById(id));
+        }
+
+        /// <summary>
+        /// Откат: удаляет действующее удостоверение, действующим становится предыдущее.
+        /// </summary>
+        public void Rollback(long personNumber, bool isCertificate)
+        {
+            DeleteAndCommit(GetActiveCertificateView(personNumber, isCertificate).Id);
+        }
+
+        /// <summary>
+        /// Где числится бланк удостоверения, которое вернётся при откате: 0 - нигде, 1 - среди сданных,
+        /// 2 - среди украденных и утерянных, 3 - и там, и там.
+        /// </summary>
+        public int CheckCertificate(long personNumber, bool isCertificate)
+        {
+            var previous = GetArchiveView(personNumber, isCertificate).FirstOrDefault();
+            if (previous == null)
+            {
+                return 0;
+            }
+            var surrendered = _context.DbSet<SurrenderedGrz>().Any(x => x.Serie == previous.Serie && x.Number == previous.Number) ? 1 : 0;
+            var lost = _context.DbSet<StealingSpecialDocument>()
+                .Any(x => x.Serie == previous.Serie && x.StartNumber <= previous.Number && x.EndNumber >= previous.Number) ? 2 : 0;
+            return surrendered + lost;
         }
 
         /// <summary>

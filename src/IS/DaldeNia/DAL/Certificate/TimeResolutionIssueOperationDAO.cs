@@ -14,10 +14,11 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
-        /// Последнее из действующих временных разрешений лица; null, если действующих нет.
+        /// Последнее из действующих временных разрешений лица, прочитанное из базы заново; null, если действующих нет.
         /// </summary>
         public TimeResolutionOperationView GetActiveCertificateView(long personNumber)
         {
+            Load();
             var today = DateTime.Today;
             return _context.DbSet<TimeResolutionOperationView>()
                 .Where(x => x.PersonNumber == personNumber && (x.EndDate == null || x.EndDate >= today))

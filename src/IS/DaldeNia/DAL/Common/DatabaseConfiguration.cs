@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Linq;
 using System.Reflection;
 using IS.DaldeNia.Core.Data;
@@ -45,8 +46,8 @@ namespace IS.DaldeNia.DAL.Common
             // Наследники (операции, лица) хранятся в таблице корневого класса с признаком Discriminator.
             mapper.IsTablePerClassHierarchy((type, declared) => entities.Any(x => x != type && (x.IsSubclassOf(type) || type.IsSubclassOf(x))));
             mapper.IsComponent((type, declared) => type == typeof(Address));
-            // Вычисляемые свойства (без set) не хранятся.
-            mapper.IsPersistentProperty((member, declared) => member is PropertyInfo && ((PropertyInfo)member).CanWrite);
+            // Вычисляемые свойства (без set) и коллекции представлений не хранятся.
+            mapper.IsPersistentProperty((member, declared) => IsStored(member as PropertyInfo));
             mapper.BeforeMapClass += (inspector, type, map) =>
             {
                 map.Id(id => id.Generator(Generators.Identity));
@@ -99,6 +100,13 @@ namespace IS.DaldeNia.DAL.Common
                 map.Cascade(Cascade.All | Cascade.DeleteOrphans);
             };
             return mapper.CompileMappingFor(entities);
+        }
+
+        private static bool IsStored(PropertyInfo property)
+        {
+            var isViewCollection = property != null && property.DeclaringType.Name.EndsWith("View")
+                && property.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(property.PropertyType);
+            return property != null && property.CanWrite && !isViewCollection;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows;
 using System.Windows.Forms;
 
@@ -9,6 +10,11 @@ namespace IS.DaldeNia.UI.Common
     /// </summary>
     public static class MdiManager
     {
+        /// <summary>
+        /// Фон обязательного поля.
+        /// </summary>
+        private static readonly Color MandatoryColor = Color.FromArgb(255, 255, 225);
+
         public static Form MainForm { get; set; }
 
         /// <summary>
@@ -23,10 +29,10 @@ namespace IS.DaldeNia.UI.Common
             form.Show();
         }
 
-        public static MessageBoxResult ShowMessage(IWin32Window owner, string text, MessageBoxButton button, MessageBoxImage image)
+        public static MessageBoxResult ShowMessage(IWin32Window owner, string text, MessageBoxButton button, MessageBoxImage image, string caption = "Сообщение")
         {
             // Числовые значения кнопок, значков и ответов WPF и WinForms совпадают.
-            return (MessageBoxResult)System.Windows.Forms.MessageBox.Show(owner, text, "Сообщение",
+            return (MessageBoxResult)System.Windows.Forms.MessageBox.Show(owner, text, caption,
                 (MessageBoxButtons)button, (MessageBoxIcon)image);
         }
 
@@ -44,6 +50,22 @@ namespace IS.DaldeNia.UI.Common
         public static void ShowMessage(string text, Exception ex)
         {
             ShowMessage(MainForm, text + Environment.NewLine + ex.Message, MessageBoxButton.OK, MessageBoxImage.Error);
+        }
+
+        /// <summary>
+        /// Отмечает обязательное поле светло-жёлтым фоном; у составного поля - фон его редакторов.
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            if (control is UserControl)
+            {
+                foreach (Control child in control.Controls)
+                {
+                    SetMandatory(child);
+                }
+                return;
+            }
+            control.BackColor = MandatoryColor;
         }
     }
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.UI.Certificate.Resources;
+using IS.DaldeNia.UI.Certificate.Properties;
 using IS.DaldeNia.UI.Certificate.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels;
 using System.Drawing.Imaging;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -169,14 +170,24 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected bool CheckCanEdit(object item)
         {
+            string otherInspectorate = null;
             var operation = item as Operation;
             if (operation != null && operation.Inspector != null && operation.Inspector.Inspectorate.Id != Current.Inspectorate_Id)
             {
-                _view.ShowMessage("Операция выполнена в другой инспекции (" + operation.Inspector.Inspectorate.Name + "). Изменять её нельзя.",
-                    MessageBoxButton.OK, MessageBoxImage.Warning);
-                return false;
+                otherInspectorate = operation.Inspector.Inspectorate.Name;
             }
-            return true;
+            var view = item as CertificateIssueView;
+            if (view != null && view.Inspectorate_Id != Current.Inspectorate_Id)
+            {
+                otherInspectorate = view.InspectorateName;
+            }
+            if (otherInspectorate == null)
+            {
+                return true;
+            }
+            _view.ShowMessage("Операция выполнена в другой инспекции (" + otherInspectorate + "). Изменять её нельзя.",
+                MessageBoxButton.OK, MessageBoxImage.Warning);
+            return false;
         }
 
         /// <summary>
@@ -279,9 +290,32 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             RefreshCollection();
         }
 
+        /// <summary>
+        /// Запись выбрана (список открыт для выбора).
+        /// </summary>
+        public event Action<TModel> ExecutionFinished;
+
+        public void RaiseExecutionFinishedEvent(TModel item)
+        {
+            if (ExecutionFinished != null)
+            {
+                ExecutionFinished(item);
+            }
+        }
+
+        /// <summary>
+        /// Двойной щелчок выбирает запись, если список открыт для выбора, иначе показывает её.
+        /// </summary>
         public virtual void DataGridDoubleClick()
         {
-            WithSelected(ShowWithCheck)();
+            if (IsSelecting)
+            {
+                RaiseExecutionFinishedEvent(SelectedItem as TModel);
+            }
+            else
+            {
+                WithSelected(ShowWithCheck)();
+            }
         }
 
         public virtual void KeyDown(object sender, KeyEventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -38,6 +39,33 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
             _view.ShowMessage("Лицо находится на контроле: " + control.Reason + ". Операции с ним запрещены.", MessageBoxButton.OK, MessageBoxImage.Stop);
             return true;
+        }
+
+        /// <summary>
+        /// Неоплаченные штрафы лица (если их проверка включена): операция продолжается, только если
+        /// пользователь согласен. false - операция остановлена.
+        /// </summary>
+        protected bool CheckPersonViolations()
+        {
+            if (!ClientOptionManager.CheckFine)
+            {
+                return true;
+            }
+            var violations = new AdministrativeViolationDAO(_context).CheckPersonViolations(_person_Id.Value);
+            return string.IsNullOrEmpty(violations)
+                || _view.ShowMessage(violations + "\r\nПродолжить?", MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.No;
+        }
+
+        /// <summary>
+        /// Оплаченное начисление ГИС ГМП по выбранной операции: откат только с согласия пользователя.
+        /// </summary>
+        protected bool CheckGISGMPChargeReference()
+        {
+            var operationId = SelectedItem == null ? 0 : SelectedItem.Id;
+            var charge = _context.DbSet<GISGMPChargeView>().FirstOrDefault(x => x.Operation_Id == operationId && x.IsPaid);
+            return charge == null
+                || _view.ShowMessage("По операции оплачено начисление ГИС ГМП (УИН " + charge.Uin + "). Продолжить?",
+                    MessageBoxButton.YesNo, MessageBoxImage.Warning) == MessageBoxResult.Yes;
         }
     }
 }

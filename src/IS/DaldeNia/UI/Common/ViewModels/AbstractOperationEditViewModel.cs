@@ -9,6 +9,8 @@ using IS.DaldeNia.UI.Common.ViewModels.Controls;
 
 namespace IS.DaldeNia.UI.Common.ViewModels
 {
+    using SpecialDocument = IS.DaldeNia.Platform.Core.Data.SpecialDocument;
+
     /// <summary>
     /// Карточка операции с лицом: выданные бланки, платные действия, инспектор операции.
     /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows;
@@ -6,11 +7,25 @@ using System.Windows;
 namespace IS.DaldeNia.UI.Common.ViewModels
 {
     /// <summary>
-    /// Базовый класс моделей представления.
+    /// Базовый класс моделей представления. Значения свойств зависимостей хранятся здесь, а не в
+    /// DependencyObject: в Mono его GetHashCode не реализован, и привязка WinForms к такой модели падает.
     /// </summary>
-    public abstract class AbstractViewModel : DependencyObject, INotifyPropertyChanged, IDisposable
+    public abstract class AbstractViewModel : INotifyPropertyChanged, IDisposable
     {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
         public event PropertyChangedEventHandler PropertyChanged;
+
+        protected object GetValue(DependencyProperty property)
+        {
+            object value;
+            return _values.TryGetValue(property.Name, out value) ? value : property.DefaultMetadata.DefaultValue;
+        }
+
+        protected void SetValue(DependencyProperty property, object value)
+        {
+            _values[property.Name] = value;
+        }
 
         public static string GetPropertyName<TSource, TProperty>(Expression<Func<TSource, TProperty>> property)
         {

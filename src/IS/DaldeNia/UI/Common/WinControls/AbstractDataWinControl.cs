@@ -12,6 +12,11 @@ namespace IS.DaldeNia.UI.Common.WinControls
         {
             return MdiManager.ShowMessage(this, text, button, image);
         }
+
+        public MessageBoxResult ShowMessage(string text, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            return MdiManager.ShowMessage(this, text, button, image, caption);
+        }
     }
 
     /// <summary>

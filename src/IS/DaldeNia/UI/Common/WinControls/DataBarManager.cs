@@ -59,7 +59,8 @@ namespace IS.DaldeNia.UI.Common.WinControls
             var group = command as MyGroupCommand;
             if (group != null)
             {
-                var subItem = new BarSubItem { Caption = group.Caption };
+                // Значков нет: группа без подписи показывается словом "Операции".
+                var subItem = new BarSubItem { Caption = string.IsNullOrEmpty(group.Caption) ? "Операции" : group.Caption };
                 subItem.LinksPersistInfo.AddRange(group.Commands.Select(x => new LinkPersistInfo(CreateItem(x))).ToArray());
                 return subItem;
             }

@@ -21,5 +21,10 @@ namespace IS.DaldeNia.UI.Common.WinForms
         {
             return MdiManager.ShowMessage(this, text, button, image);
         }
+
+        public MessageBoxResult ShowMessage(string text, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            return MdiManager.ShowMessage(this, text, button, image, caption);
+        }
     }
 }

@@ -31,6 +31,11 @@ namespace IS.DaldeNia.UI.Common.WinForms
             return MdiManager.ShowMessage(this, text, button, image);
         }
 
+        public MessageBoxResult ShowMessage(string text, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            return MdiManager.ShowMessage(this, text, button, image, caption);
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             base.OnFormClosed(e);

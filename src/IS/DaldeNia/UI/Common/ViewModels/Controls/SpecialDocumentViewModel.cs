@@ -3,6 +3,8 @@ using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
 {
+    using SpecialDocument = IS.DaldeNia.Platform.Core.Data.SpecialDocument;
+
     /// <summary>
     /// Бланк строгой отчётности, выдаваемый в операции: выдаётся ли он, его серия и номер.
     /// </summary>
@@ -55,6 +57,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         {
             get { return SpecialDocument == null ? null : SpecialDocument.Number; }
             set { Document.Number = value; }
+        }
+
+        /// <summary>
+        /// Подвид бланка (его партии).
+        /// </summary>
+        public Subtype Subtype
+        {
+            get { return SpecialDocument == null || SpecialDocument.SpecialDocumentBlock == null ? null : SpecialDocument.SpecialDocumentBlock.Subtype; }
+            set
+            {
+                if (Document.SpecialDocumentBlock == null)
+                {
+                    Document.SpecialDocumentBlock = new SpecialDocumentBlock();
+                }
+                Document.SpecialDocumentBlock.Subtype = value;
+            }
         }
 
         /// <summary>

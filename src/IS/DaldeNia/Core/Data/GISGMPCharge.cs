@@ -1,0 +1,28 @@
+using System;
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Начисление ГИС ГМП (поступает из внешней системы).
+    /// </summary>
+    public class GISGMPCharge : DomainObject
+    {
+        /// <summary>
+        /// Уникальный идентификатор начисления.
+        /// </summary>
+        public string Uin { get; set; }
+
+        public long? Person_Id { get; set; }
+
+        public long? Operation_Id { get; set; }
+
+        public string Purpose { get; set; }
+
+        public decimal? Amount { get; set; }
+
+        public DateTime? ChargeDate { get; set; }
+
+        public bool IsPaid { get; set; }
+    }
+}

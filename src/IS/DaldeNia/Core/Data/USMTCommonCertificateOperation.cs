@@ -1,0 +1,33 @@
+using System;
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Удостоверение из реестра ФГИС УСМТ, выданное в другом регионе (строки загружаются в базу).
+    /// </summary>
+    public class USMTCommonCertificateOperation : DomainObject
+    {
+        public string Surname { get; set; }
+
+        public string Firstname { get; set; }
+
+        public string Middlename { get; set; }
+
+        public DateTime? BirthDate { get; set; }
+
+        public string PassportSerie { get; set; }
+
+        public string PassportNumber { get; set; }
+
+        public string CertificateSerie { get; set; }
+
+        public string CertificateNumber { get; set; }
+
+        public string Categories { get; set; }
+
+        public DateTime? IssueDate { get; set; }
+
+        public string RegionName { get; set; }
+    }
+}
