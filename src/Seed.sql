@@ -126,6 +126,79 @@ INSERT INTO operationspecialdocument (id, specialdocumenttype_id, specialdocumen
     (101, 3, 101, 101),
     (102, 3, 102, 102);
 
+INSERT INTO regionoption (id, number, name, valuedata) VALUES
+    (4, 90, 'Срок действия медицинской справки, месяцев', '24'),
+    (5, 127, 'Печать заявления (вариант 1)', '1'),
+    (6, 128, 'Печать заявления (вариант 2)', '1'),
+    (7, 171, 'Печатать серии в реестре удостоверений (1)', '1');
+
+-- A person without a licence or restrictions.
+INSERT INTO person (id, discriminator, number, surname, firstname, middlename, birthdate, birthplace, fulladdress,
+                    identitydocumenttype_id, identitydocumentnumber, identitydocumentissued, identitydocumentissuedate) VALUES
+    (6, 'PhysicalPerson', 106, 'Морозов', 'Денис', 'Игоревич', '1996-10-14', 'г. Далдень', 'г. Далдень, ул. Садовая, д. 3',
+        6, '4516 112233', 'ОВД г. Далдень', '2016-11-01');
+
+INSERT INTO subtype (id, name) VALUES
+    (1, 'Удостоверение тракториста-машиниста (тракториста)'),
+    (2, 'Временное удостоверение тракториста-машиниста (тракториста)');
+
+INSERT INTO submitteddocumenttype (id, name) VALUES
+    (1, 'Паспорт гражданина Российской Федерации'), (2, 'Медицинская справка'),
+    (3, 'Свидетельство о профессиональном обучении'), (4, 'Удостоверение тракториста-машиниста (тракториста)'),
+    (5, 'Квитанция об уплате государственной пошлины'), (6, 'Фотография');
+
+INSERT INTO specialdocumentblock (id, serie, subtype_id) VALUES (102, 'СВ', 1);
+INSERT INTO specialdocument (id, number, specialdocumentblock_id) VALUES (103, 200002, 102);
+INSERT INTO operationspecialdocument (id, specialdocumenttype_id, specialdocument_id, operation_id) VALUES (103, 1, 103, 2);
+
+INSERT INTO paymentgroup (id, name) VALUES (1, 'Государственная пошлина'), (2, 'Плата за приём экзамена');
+INSERT INTO paidactiontype (id, name, paymentgroup_id) VALUES
+    (1, 'Выдача удостоверения тракториста-машиниста', 1), (2, 'Выдача временного удостоверения', 1), (3, 'Приём экзамена', 2);
+INSERT INTO paymentdocument (id, person_id, number, paymentdate, amount) VALUES (1, 1, '000123', '2024-05-06', 3000);
+INSERT INTO paidaction (id, paidactiontype_id, operation_id) VALUES (1, 1, 2);
+INSERT INTO payment (id, paymentdocument_id, price, paidaction_id) VALUES (1, 1, 2000, 1);
+INSERT INTO gisgmpcharge (id, uin, person_id, operation_id, purpose, amount, chargedate, ispaid) VALUES
+    (1, '18814000000000000123', 1, NULL, 'Государственная пошлина за выдачу временного удостоверения', 800, current_date - interval '5 days', false);
+
+-- Portal (EPGU) statements of Петров (person 1): a certificate issue statement asking to open category D
+-- (his active certificate СВ 200002 has B and C), with one education document; a temporary certificate statement.
+INSERT INTO epgucertificateissuestatement (id, pguid, person_id, ai, aii, aiii, aiv, b, c, d, e, f,
+        theorydoperationofcar, theorydsafeexploitation, practiced, specialnotesd, issuereason,
+        medicalcertificatenumber, medicalcertificateissued, medicalcertificateissuedate, examprotocolnumber, examprotocoldate,
+        seriecertificatebefore, numbercertificatebefore, issuedcertificatebefore, issuedatecertificatebefore, categorycertificatebefore) VALUES
+    (1, '2025-0001234567', 1, false, false, false, false, true, true, true, false, false,
+        true, true, true, 'Управление в очках', 'Открытие новой категории',
+        'МС-2025-118', 'ГБУЗ «Далденская ЦРБ»', '2025-05-20', '17', '2025-06-10',
+        'СВ', '200002', 'Инспекция гостехнадзора Далдении', '2024-05-13', 'B, C');
+
+INSERT INTO epgueducationdocument (id, epgucertificateissuestatement_id, educationdocumenttype, number, issued, issuedate, categories, qualifications) VALUES
+    (1, 1, 'Удостоверение о повышении квалификации', 'УК 004512', 'Учебный центр «Агротехника»', '2025-04-30', 'D', 'Машинист бульдозера');
+
+INSERT INTO epgutempcertificateissuestatement (id, pguid, person_id, b, c, d, e, f, issuereason,
+        medicalcertificatenumber, medicalcertificateissued, medicalcertificateissuedate) VALUES
+    (1, '2025-0007654321', 1, false, false, true, false, false, 'Первичное получение',
+        'МС-2025-118', 'ГБУЗ «Далденская ЦРБ»', '2025-05-20');
+
+INSERT INTO epgutempeducationdocument (id, epgutempcertificateissuestatement_id, categories, qualifications) VALUES
+    (1, 1, 'D', 'Машинист бульдозера');
+
+-- An exam result: protocol 202500017 taken at the inspectorate (no institution, so the operation keeps its last
+-- five digits, "00017" -> "17"), and the examinee (Петров) with his education documents.
+INSERT INTO exam (id, protocolnumber, protocoldate, institution_id) VALUES
+    (1, '202500017', '2025-06-10', NULL);
+
+INSERT INTO examinee (id, institution_id, institution_guid, educationdocumenttypename, educationdocumentcategories,
+        educationdocumentqualification, medicalcertificatenumber, medicalcertificateissued, medicalcertificateissuedate) VALUES
+    (1, NULL, NULL, 'Удостоверение о повышении квалификации', 'D', 'Машинист бульдозера',
+        'МС-2025-118', 'ГБУЗ «Далденская ЦРБ»', '2025-05-20');
+
+INSERT INTO examineeeducationdocument (id, examinee_id, institution_id, institution_guid, type, serie, number, issued, issuedate,
+        categories, qualification) VALUES
+    (1, 1, NULL, NULL, 'Свидетельство о профессиональном обучении', 'СВ', '0012345', 'Далденский аграрный техникум', '2008-06-27',
+        'B, C, E', 'Тракторист-машинист'),
+    (2, 1, NULL, NULL, 'Удостоверение о повышении квалификации', 'УК', '004512', 'Учебный центр «Агротехника»', '2025-04-30',
+        'D', 'Машинист бульдозера');
+
 -- Identity sequences continue after the ids given above.
 DO $$
 DECLARE t record;

@@ -64,3 +64,10 @@ FROM usmtcommoncertificateoperation;
 CREATE VIEW gisgmpchargeview AS
 SELECT id, uin, person_id, operation_id, purpose, amount, chargedate, ispaid
 FROM gisgmpcharge;
+
+DROP VIEW IF EXISTS personpaymentview;
+
+CREATE VIEW personpaymentview AS
+SELECT d.id, d.person_id, d.number, d.paymentdate, d.amount,
+       d.amount - coalesce((SELECT sum(p.price) FROM payment p WHERE p.paymentdocument_id = d.id), 0) AS rest
+FROM paymentdocument d;

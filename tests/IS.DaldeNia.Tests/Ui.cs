@@ -22,8 +22,24 @@ namespace IS.DaldeNia.Tests
 
         public static ToolStripItem ToolbarItem(Control root, string caption)
         {
-            return Descendants(root).OfType<ToolStrip>().SelectMany(x => x.Items.Cast<ToolStripItem>())
-                .SingleOrDefault(x => x.Text == caption);
+            return Descendants(root).OfType<ToolStrip>().SelectMany(x => Items(x.Items))
+                .FirstOrDefault(x => x.Text == caption);
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                var dropDown = item as ToolStripDropDownItem;
+                if (dropDown != null)
+                {
+                    foreach (var child in Items(dropDown.DropDownItems))
+                    {
+                        yield return child;
+                    }
+                }
+            }
         }
 
         public static void Click(Control root, string caption)

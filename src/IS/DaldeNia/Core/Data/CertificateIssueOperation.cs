@@ -11,12 +11,33 @@ namespace IS.DaldeNia.Core.Data
     {
         public ICollection<EducationDocumentCertificateIssueOperation> EducationDocumentCertificateIssueOperation { get; set; } = new List<EducationDocumentCertificateIssueOperation>();
 
+        private string _serieCertificateBefore;
+        private int? _numberCertificateBefore;
+
         /// <summary>
         /// Предыдущее удостоверение.
         /// </summary>
-        public string SerieCertificateBefore { get; set; }
+        public string SerieCertificateBefore
+        {
+            get { return _serieCertificateBefore; }
+            set
+            {
+                _serieCertificateBefore = value;
+                OnPropertyChanged("SerieCertificateBefore");
+            }
+        }
 
-        public int? NumberCertificateBefore { get; set; }
+        public int? NumberCertificateBefore
+        {
+            get { return _numberCertificateBefore; }
+            set
+            {
+                _numberCertificateBefore = value;
+                OnPropertyChanged("NumberCertificateBefore");
+            }
+        }
+
+        public string QualificationCertificateBefore { get; set; }
 
         public string CategoryCertificateBefore { get; set; }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using IS.DaldeNia.Platform.Core.Data;
 
@@ -8,8 +9,15 @@ namespace IS.DaldeNia.Core.Data
     /// <summary>
     /// Операция с удостоверением тракториста-машиниста (постоянным или временным).
     /// </summary>
-    public class CommonCertificateOperation : Operation
+    public class CommonCertificateOperation : Operation, INotifyPropertyChanged
     {
+        private DateTime? _medicalCertificateIssueDate;
+
+        /// <summary>
+        /// Изменилось свойство, за которым следит карточка операции.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public DateTime? EndDate { get; set; }
 
         public string CertificateSerie { get; set; }
@@ -34,7 +42,15 @@ namespace IS.DaldeNia.Core.Data
 
         public string MedicalCertificateIssued { get; set; }
 
-        public DateTime? MedicalCertificateIssueDate { get; set; }
+        public DateTime? MedicalCertificateIssueDate
+        {
+            get { return _medicalCertificateIssueDate; }
+            set
+            {
+                _medicalCertificateIssueDate = value;
+                OnPropertyChanged("MedicalCertificateIssueDate");
+            }
+        }
 
         public string ExamProtocolNumber { get; set; }
 
@@ -60,7 +76,38 @@ namespace IS.DaldeNia.Core.Data
 
         public bool F { get; set; }
 
+        /// <summary>
+        /// Заявление с портала госуслуг.
+        /// </summary>
+        public string EPGUStatement_Id { get; set; }
+
+        /// <summary>
+        /// Предъявлено национальное удостоверение.
+        /// </summary>
+        public bool? IsNational { get; set; }
+
+        public string NationalCertificateRequisites { get; set; }
+
+        public bool IsInvalid { get; set; }
+
+        public bool IsIndividualCard { get; set; }
+
+        /// <summary>
+        /// Приостановка действия удостоверения.
+        /// </summary>
+        public DateTime? PauseBegin { get; set; }
+
+        public DateTime? PauseEnd { get; set; }
+
         public ICollection<SubmittedDocument> SubmittedDocument { get; set; } = new List<SubmittedDocument>();
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            if (PropertyChanged != null)
+            {
+                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         /// <summary>
         /// Открытые категории через запятую.

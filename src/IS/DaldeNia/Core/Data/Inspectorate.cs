@@ -23,6 +23,13 @@ namespace IS.DaldeNia.Core.Data
         public string Address { get; set; }
 
         /// <summary>
+        /// Руководитель инспекции: полностью и с инициалами.
+        /// </summary>
+        public string BossName { get; set; }
+
+        public string InitialBossName { get; set; }
+
+        /// <summary>
         /// Главная (региональная) инспекция.
         /// </summary>
         public bool IsMain { get; set; }

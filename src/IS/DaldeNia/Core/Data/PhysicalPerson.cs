@@ -28,6 +28,27 @@ namespace IS.DaldeNia.Core.Data
 
         public DateTime? IdentityDocumentIssueDate { get; set; }
 
+        /// <summary>
+        /// Части адреса места жительства.
+        /// </summary>
+        public Region Region { get; set; }
+
+        public string RegionDistrict { get; set; }
+
+        public string City { get; set; }
+
+        public string CityDistrict { get; set; }
+
+        public string Village { get; set; }
+
+        public string Street { get; set; }
+
+        public string HouseNumber { get; set; }
+
+        public string Building { get; set; }
+
+        public string ApartmentNumber { get; set; }
+
         public override string Fullname
         {
             get { return string.Join(" ", new[] { Surname, Firstname, Middlename }.Where(x => !string.IsNullOrEmpty(x))); }

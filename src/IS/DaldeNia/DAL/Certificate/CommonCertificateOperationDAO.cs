@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
@@ -40,6 +41,53 @@ namespace IS.DaldeNia.DAL.Certificate
         public List<CertificateIssueView> GetArchiveView(long personNumber, bool isCertificate)
         {
             return Certificates(personNumber, isCertificate).ToList().Skip(1).ToList();
+        }
+
+        /// <summary>
+        /// Удостоверение, которое заменяет операция: действующее (onDate null) или последнее выданное до onDate.
+        /// </summary>
+        /// <param name="captureSpecialDocument">Удостоверение заменяется сейчас (новая операция).</param>
+        public CertificateIssueView GetActiveCertificateBeforeView(long personNumber, bool isCertificate, bool captureSpecialDocument, DateTime? onDate)
+        {
+            return Certificates(personNumber, isCertificate).Where(x => onDate == null || x.DateIssued < onDate).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Действующее удостоверение лица как операция; null, если его нет.
+        /// </summary>
+        public CommonCertificateOperation GetActiveCertificate(long personNumber, bool isCertificate)
+        {
+            var active = GetActiveCertificateView(personNumber, isCertificate);
+            return active == null ? null : GetById(active.Id);
+        }
+
+        /// <summary>
+        /// Удостоверение того же вида, выданное лицу перед операцией operationId.
+        /// </summary>
+        public CommonCertificateOperation GetActiveCertificateBefore(long operationId)
+        {
+            var operation = _context.DbSet<CertificateIssueView>().Single(x => x.Id == operationId);
+            var before = GetActiveCertificateBeforeView(operation.PersonNumber.Value, operation.IsCertificate.Value, false, operation.DateIssued);
+            return before == null ? null : GetById(before.Id);
+        }
+
+        /// <summary>
+        /// Операция с удостоверением, из которой берутся данные.
+        /// </summary>
+        public CommonCertificateOperation GetCertificateView(long operationId)
+        {
+            return GetById(operationId);
+        }
+
+        /// <summary>
+        /// Забывает запись, если сессия её загрузила.
+        /// </summary>
+        public void DeleteFromLocal(CommonCertificateOperation operation)
+        {
+            if (_context.Session.Contains(operation))
+            {
+                _context.Session.Evict(operation);
+            }
         }
 
         /// <summary>

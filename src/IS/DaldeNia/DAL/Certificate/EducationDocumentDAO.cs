@@ -13,6 +13,24 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
+        /// Документ лица с этими номером, видом, выдавшей организацией и категориями; null, если его нет.
+        /// </summary>
+        public EducationDocument Get(string number, string type, string issued, string categories, long personId)
+        {
+            return _context.DbSet<EducationDocument>().FirstOrDefault(x => x.Number == number && x.Type == type && x.Issued == issued
+                && x.Categories == categories && x.PhysicalPerson_Id == personId);
+        }
+
+        /// <summary>
+        /// Документы об обучении, предъявленные при выдаче удостоверения certificateId.
+        /// </summary>
+        public List<EducationDocument> GetAllByCertificateId(long certificateId)
+        {
+            return _context.DbSet<CertificateIssueOperation>().Single(x => x.Id == certificateId)
+                .EducationDocumentCertificateIssueOperation.Select(x => x.EducationDocument).ToList();
+        }
+
+        /// <summary>
         /// Документы об обучении лица с номером personNumber.
         /// </summary>
         public List<EducationDocument> GetAll(long personNumber)

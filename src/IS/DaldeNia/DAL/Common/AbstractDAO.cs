@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Platform.Core.Data;
@@ -37,6 +38,19 @@ namespace IS.DaldeNia.DAL.Common
         public void DeleteAndCommit(T item)
         {
             _context.Delete(item);
+        }
+
+        public T Create()
+        {
+            return (T)Activator.CreateInstance(typeof(T));
+        }
+
+        /// <summary>
+        /// Новая запись будет сохранена при следующем сохранении единицы работы.
+        /// </summary>
+        public void Add(T item)
+        {
+            _context.Add(item);
         }
     }
 }

@@ -76,6 +76,12 @@ namespace IS.DaldeNia.DAL.Common
                 {
                     map.Length(4000);
                 }
+                // Свойство, которое сообщает об изменении, NHibernate заполняет через поле _name.
+                var name = member.LocalMember.Name;
+                if (member.LocalMember.DeclaringType.GetField("_" + char.ToLower(name[0]) + name.Substring(1), BindingFlags.NonPublic | BindingFlags.Instance) != null)
+                {
+                    map.Access(Accessor.Field);
+                }
             };
             mapper.BeforeMapManyToOne += (inspector, member, map) =>
             {

@@ -1,21 +1,15 @@
-using System.Linq;
-using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.DAL.Common
 {
-    public class RegionOptionDAO : AbstractDAO<RegionOption>
+    /// <summary>
+    /// Настройки региона, которые читает модуль.
+    /// </summary>
+    public class RegionOptionDAO : PlatformRegionOptionDAO
     {
         public RegionOptionDAO(UnitOfWork context)
             : base(context)
         {
-        }
-
-        /// <summary>
-        /// Настройка с номером; null, если её нет.
-        /// </summary>
-        public RegionOption Get(long number)
-        {
-            return _context.DbSet<RegionOption>().SingleOrDefault(x => x.Number == number);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using NHibernate;
 using NHibernate.Linq;
@@ -11,6 +12,7 @@ namespace IS.DaldeNia.DAL.Common
     public class UnitOfWork : IDisposable
     {
         private static ISessionFactory _sessionFactory;
+        private readonly List<object> _added = new List<object>();
 
         public static void Configure(string connectionString)
         {
@@ -37,17 +39,26 @@ namespace IS.DaldeNia.DAL.Common
         }
 
         /// <summary>
-        /// Сохраняет записи по порядку в одной транзакции.
+        /// Запоминает новую запись: она сохранится при следующем Save.
+        /// </summary>
+        public void Add(object entity)
+        {
+            _added.Add(entity);
+        }
+
+        /// <summary>
+        /// Сохраняет добавленные ранее записи и записи entities по порядку в одной транзакции.
         /// </summary>
         public void Save(params object[] entities)
         {
             Commit(() =>
             {
-                foreach (var entity in entities)
+                foreach (var entity in _added.Concat(entities).Distinct().ToList())
                 {
                     Session.SaveOrUpdate(entity);
                 }
             });
+            _added.Clear();
         }
 
         /// <summary>

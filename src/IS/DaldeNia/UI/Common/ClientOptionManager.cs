@@ -22,6 +22,8 @@ namespace IS.DaldeNia.UI.Common
             UsePhotocopy = bool.Parse(settings["UsePhotocopy"]);
             CheckFine = bool.Parse(settings["CheckFine"]);
             UseAutoCompleteInspector = bool.Parse(settings["UseAutoCompleteInspector"]);
+            IsIssueLamBag = bool.Parse(settings["IsIssueLamBag"]);
+            IsCopyQualificationToCertificate = bool.Parse(settings["IsCopyQualificationToCertificate"]);
             EducationDocumentType = settings["EducationDocumentType"];
             EducationDocumentIssued = settings["EducationDocumentIssued"];
             EducationDocumentQualification = settings["EducationDocumentQualification"];
@@ -98,6 +100,16 @@ namespace IS.DaldeNia.UI.Common
         /// Подсказки ввода у каждого инспектора свои.
         /// </summary>
         public static bool UseAutoCompleteInspector { get; set; }
+
+        /// <summary>
+        /// Выдавать с удостоверением ламинационный пакет.
+        /// </summary>
+        public static bool IsIssueLamBag { get; set; }
+
+        /// <summary>
+        /// Переносить квалификацию из документа об обучении в особые отметки удостоверения.
+        /// </summary>
+        public static bool IsCopyQualificationToCertificate { get; set; }
 
         /// <summary>
         /// Значения последнего сохранённого документа об обучении.

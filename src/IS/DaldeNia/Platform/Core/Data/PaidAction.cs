@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace IS.DaldeNia.Platform.Core.Data
 {
     /// <summary>
@@ -6,5 +8,10 @@ namespace IS.DaldeNia.Platform.Core.Data
     public class PaidAction : DomainObject
     {
         public long? PaidActionType_Id { get; set; }
+
+        /// <summary>
+        /// Оплаты действия платёжными документами.
+        /// </summary>
+        public ICollection<Payment> Payment { get; set; } = new List<Payment>();
     }
 }

@@ -17,6 +17,8 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
         public static bool IsMain { get; private set; }
 
+        public static Region Region { get; private set; }
+
         public static byte RegionCode { get; private set; }
 
         /// <summary>
@@ -31,7 +33,8 @@ namespace IS.DaldeNia.Platform.DAL.Common
             Inspectorate = inspector.Inspectorate;
             Inspectorate_Id = Inspectorate.Id;
             IsMain = Inspectorate.IsMain;
-            RegionCode = Inspectorate.Region.Code;
+            Region = Inspectorate.Region;
+            RegionCode = Region.Code;
         }
     }
 }

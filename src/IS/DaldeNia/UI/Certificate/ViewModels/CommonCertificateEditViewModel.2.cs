@@ -19,16 +19,12 @@ using IS.DaldeNia.DAL.SMEV;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.Platform.Core.Data.ImportExport;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.ViewModels.Attributes;
-using IS.DaldeNia.UI.Common.ViewModels.Commands;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
 using IS.DaldeNia.UI.Payment.ViewModels.Payment;
 using IS.DaldeNia.UI.Certificate.Views;
-using IS.DaldeNia.UI.SpecialDocument.Views.SpecialDocument;
 using IS.DaldeNia.UI.Payment.Views.Payment;
 using PaidAction = IS.DaldeNia.Platform.Core.Data.PaidAction;
 using Person = IS.DaldeNia.Core.Data.Person;
@@ -37,7 +33,6 @@ using IS.DaldeNia.UI.Payment.Views;
 using IS.DaldeNia.UI.SpecialDocument.ViewModels.SpecialDocument;
 using IS.DaldeNia.DAL.Payment;
 using Inspectorate = IS.DaldeNia.Core.Data.Inspectorate;
-using IS.DaldeNia.UI.SpecialDocument.Views;
 using IS.DaldeNia.UI.EPGU.ViewModels.SMEV;
 
 namespace IS.DaldeNia.UI.Certificate.ViewModels

@@ -257,7 +257,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                 // The accusative print name is preferred. The short print name is the fallback
                 // when it is blank.
-                CertificateBlankWordManager.PrintDeclarationBelgorod(Model, certificate, inspectorate, person,
+                CertificateBlankWordManager.PrintDeclarationDaldenor(Model, certificate, inspectorate, person,
                     _typeCertificate,
                     String.IsNullOrWhiteSpace(Current.Inspectorate.AccusativePrintName)
                         ? Current.Inspectorate.ShortPrintName

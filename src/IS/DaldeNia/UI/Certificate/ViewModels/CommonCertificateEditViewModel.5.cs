@@ -288,14 +288,5 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             added = true;
         }
         #endregion
-
-        #region Nested type: MySMEVQuestionDelegateDeprivationInfo
-
-        public delegate SMEVQuestion
- MySMEVQuestionDelegateDeprivationInfo(bool isUL, long inspector_Id, long? operation_Id, DateTime? birthdate,
-                                                 string driverLicenseNum, string surname, string firstName,
-                                                 string middleName, string numDoc, string GRZ, string uniqNumber);
-
-        #endregion
     }
 }

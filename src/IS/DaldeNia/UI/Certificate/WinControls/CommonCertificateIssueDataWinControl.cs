@@ -91,12 +91,11 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
         }
 
         /// <summary>
-        /// Карточка операции выдачи (CommonCertificateIssueEditWinForm) появится со своей задачей;
-        /// до тех пор форма не открывается (null).
+        /// Карточка операции с удостоверением.
         /// </summary>
         public virtual IExecutableForm<CommonCertificateOperation> CommonCertificateOperationForm
         {
-            get { return null; }
+            get { return new CommonCertificateIssueEditWinForm(); }
         }
 
         /// <summary>

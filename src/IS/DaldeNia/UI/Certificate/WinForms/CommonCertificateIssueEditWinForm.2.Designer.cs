@@ -10,7 +10,6 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
     using IS.DaldeNia.UI.Common.WinControls;
     using IS.DaldeNia.UI.EPGU.Views;
     using IS.DaldeNia.UI.Payment.Controls;
-    using IS.DaldeNia.UI.Registration.Controls;
 
     /// <summary>
     /// Форма редактирования сведений о выдаче удостоверения.

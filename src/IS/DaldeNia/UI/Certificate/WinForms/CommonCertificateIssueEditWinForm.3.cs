@@ -177,7 +177,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.printPopupMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.biPrintStatement1),
             new DevExpress.XtraBars.LinkPersistInfo(this.biPrintStatement2),
-            new DevExpress.XtraBars.LinkPersistInfo(this.biPrintStatementDaldenor),
+            new DevExpress.XtraBars.LinkPersistInfo(this.biPrintStatementBelgorod),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12),
             new DevExpress.XtraBars.LinkPersistInfo(this.biPrintPersonCard),

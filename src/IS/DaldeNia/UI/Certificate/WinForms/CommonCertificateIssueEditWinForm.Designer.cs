@@ -91,7 +91,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
             this.biPrintFinal = new DevExpress.XtraBars.BarButtonItem();
             this.biPrintStatement2 = new DevExpress.XtraBars.BarButtonItem();
-            this.biPrintStatementDaldenor = new DevExpress.XtraBars.BarButtonItem();
+            this.biPrintStatementBelgorod = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();

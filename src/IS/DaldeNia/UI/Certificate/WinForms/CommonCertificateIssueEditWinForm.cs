@@ -7,15 +7,11 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.Core.Data.Specification;
 using IS.DaldeNia.DAL.Certificate;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.AbstractClasses;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.Platform.Utils;
 using IS.DaldeNia.UI.AdministrativeViolation.WinForms;
-using IS.DaldeNia.UI.Certificate.Report;
 using IS.DaldeNia.UI.Certificate.ViewModels;
 using IS.DaldeNia.UI.Certificate.Views;
 using IS.DaldeNia.UI.Common;
@@ -25,7 +21,6 @@ using IS.DaldeNia.UI.Common.Views;
 using IS.DaldeNia.UI.Common.WinControls;
 using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.UI.Payment.WinForms;
-using IS.DaldeNia.UI.Registration.WinForms;
 using IS.DaldeNia.UI.SpecialDocument.ViewModels;
 using System;
 using System.ComponentModel;
@@ -46,7 +41,6 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         /// handlers set up in the constructor do not.
         /// </summary>
         private CommonCertificateEditViewModel _viewModel;
-        private IContainer components;
         private XtraTabControl xtraTabControl1;
         private XtraTabPage xtraTabPage1;
         private XtraTabPage xtraTabPage2;

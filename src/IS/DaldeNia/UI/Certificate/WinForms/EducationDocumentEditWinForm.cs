@@ -21,11 +21,11 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         }
 
         /// <summary>
-        /// Форма операции выдачи удостоверения; её пока нет, поэтому null.
+        /// Форма операции выдачи удостоверения.
         /// </summary>
         public IExecutableForm<CommonCertificateOperation> CommonCertificateOperationForm
         {
-            get { return null; }
+            get { return new CommonCertificateIssueEditWinForm(); }
         }
 
         protected override IAbstractEditViewModel<EducationDocument> CreateEditViewModel(ExecuteType executeType, EducationDocument item, object[] properties)

@@ -32,6 +32,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             return GetMemberName(property.Body);
         }
 
+        public static string GetPropertyName<TSource>(Expression<Func<TSource, object>> property)
+        {
+            return GetMemberName(property.Body);
+        }
+
         protected void OnPropertyChanged<TProperty>(Expression<Func<TProperty>> property)
         {
             var handler = PropertyChanged;

@@ -35,7 +35,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
         private void btnSave_Click(object sender, EventArgs e)
         {
             var form = FindForm();
-            form.ValidateChildren();
+            WriteBindings(form);
             if (ViewModelBindingSource != null)
             {
                 ViewModelBindingSource.EndEdit();
@@ -54,6 +54,26 @@ namespace IS.DaldeNia.UI.Common.WinControls
             }
             form.DialogResult = DialogResult.OK;
             form.Close();
+        }
+
+        /// <summary>
+        /// Записывает в источники правки всех полей формы, в том числе на невидимых вкладках.
+        /// </summary>
+        private static void WriteBindings(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    // Источник без записи (например, другого вида операции) не привязан.
+                    var manager = binding.BindingManagerBase;
+                    if (binding.IsBinding && manager != null && manager.Count > 0 && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+                    {
+                        binding.WriteValue();
+                    }
+                }
+                WriteBindings(control);
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

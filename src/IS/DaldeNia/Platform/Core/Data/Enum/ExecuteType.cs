@@ -8,7 +8,11 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         Add,
         AddCommand,
         Create,
-        Insert,
+
+        /// <summary>
+        /// Новая операция; то же, что Create.
+        /// </summary>
+        Insert = Create,
         InsertManager,
         Edit,
         Update,
