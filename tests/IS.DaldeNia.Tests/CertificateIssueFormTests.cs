@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.UI.Certificate.WinControls;
 using IS.DaldeNia.UI.Certificate.WinForms;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.WinControls;
@@ -33,12 +35,107 @@ namespace IS.DaldeNia.Tests
         private static void Fill(CommonCertificateIssueEditWinForm form, string serie, int number)
         {
             Ui.Find<CheckEdit>(form, "cbB").Checked = true;
+            Ui.Find<DataComboBoxEdit>(form, "cbIssueReason").Text = "Первичное получение";
             Ui.Find<DataTextEdit>(form, "teMedicalNumber").Text = "МС-1";
             Ui.Find<AutoCompleteEdit>(form, "teMedicalIssed").Text = "ЦРБ";
             Ui.Find<CurrentDateEdit>(form, "dtMedicalDate").EditValue = DateTime.Today.AddMonths(-1);
             var blank = Ui.Find<IssuedSpecialDocumentControl>(form, "issuedSpecialDocumentControl1");
             Ui.Find<SpecialDocumentSerieEdit>(blank, "teSerie").Text = serie;
             Ui.Find<SpecialDocumentNumberEdit>(blank, "teNumber").Text = number.ToString();
+        }
+
+        private static CommonCertificateIssueEditWinForm Open(PersonCardWinForm card, string command)
+        {
+            Ui.Click(card, command);
+            return Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+        }
+
+        private static void Save(CommonCertificateIssueEditWinForm form)
+        {
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(form, "btnSave").PerformClick()));
+        }
+
+        [Fact]
+        public void ReplacementMovesTheOldLicenceToTheArchiveAndItsBlankIsPrinted()
+        {
+            var person = NewPerson(9802, new DateTime(1990, 5, 6));
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                var issue = Open(card, "Выдать удостоверение");
+                Fill(issue, "СВ", 400001);
+                Assert.Equal("Первичное получение", Ui.Find<DataComboBoxEdit>(issue, "cbIssueReason").Text);
+                Save(issue);
+
+                var replace = Open(card, "Замена удостоверения");
+                Assert.Equal("Замена удостоверения", replace.Text);
+                Assert.True(Ui.Find<CheckEdit>(replace, "cbB").Checked);
+                Fill(replace, "СВ", 400002);
+                Save(replace);
+
+                using (var context = new UnitOfWork(false))
+                {
+                    var licences = context.DbSet<CertificateIssueView>().Where(x => x.Person_Id == person.Id).OrderBy(x => x.Number).ToList();
+                    Assert.Equal(new int?[] { 400001, 400002 }, licences.Select(x => x.Number).ToArray());
+                }
+                var licenceTab = Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab];
+                Assert.Contains(Ui.Rows<CertificateIssueView>(licenceTab), x => x.Number == 400001);
+
+                Ui.Click(licenceTab, "Просмотр");
+                var shown = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                var text = Sample.Printed(() => shown.GetType().GetMethod("biPrintCertificate_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(shown, new object[] { null, null }));
+                Assert.Contains("1. ФАМИЛИЯ: МОРОЗОВ", text.ToUpper());
+                Assert.Contains("06.05.1990", text);
+                shown.Close();
+            }
+        }
+
+        [Fact]
+        public void CategoryTheAgeDoesNotAllowAndEmptyRequiredFieldsAreRefused()
+        {
+            var person = NewPerson(9803, DateTime.Today.AddYears(-17));
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                var form = Open(card, "Выдать удостоверение");
+                var refused = Ui.Answering(DialogResult.OK, () => Ui.Find<CheckEdit>(form, "cbAIV").Checked = true);
+                Assert.Single(refused);
+                Assert.False(Ui.Find<CheckEdit>(form, "cbAIV").Checked);
+
+                Ui.Find<CheckEdit>(form, "cbB").Checked = true;
+                var missing = Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(form, "btnSave").PerformClick());
+                Assert.Contains("Не заполнены обязательные поля формы:", missing.Single());
+                Assert.Contains("Номер медицинской справки", missing.Single());
+                Assert.False(form.IsDisposed);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TemporaryCertificateIsIssuedAndReplaced()
+        {
+            var person = NewPerson(9804, new DateTime(1992, 7, 8));
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                var tempTab = Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages.Cast<TabPage>().Single(x => x.Name == PersonCardWinForm.TempCertificateTab);
+                Ui.Click(tempTab, "Выдать временное удостоверение");
+                var issue = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Assert.Equal("Выдача временного удостоверения", issue.Text);
+                Fill(issue, "ВУ", 500001);
+                Save(issue);
+
+                Ui.Click(tempTab, "Замена временного удостоверения");
+                var replace = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Fill(replace, "ВУ", 500002);
+                Save(replace);
+                using (var context = new UnitOfWork(false))
+                {
+                    Assert.Equal(new int?[] { 500001, 500002 }, context.DbSet<CertificateIssueView>()
+                        .Where(x => x.Person_Id == person.Id && x.IsCertificate == false).OrderBy(x => x.Number).Select(x => x.Number).ToArray());
+                }
+            }
         }
 
         [Fact]
