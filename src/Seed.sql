@@ -111,6 +111,9 @@ INSERT INTO operation (id, discriminator, person_id, inspector_id, inspectorate_
     (4, 'CertificateIssueOperation', 2, 1, 1, 19, '2018-09-20', '2028-09-20', 'СВ', 100004, 'Первичное получение', NULL, false, false, false, false, true, true, false, false, false),
     (5, 'CertificateIssueOperation', 4, 2, 2, 19, '2019-04-02', '2029-04-02', 'СК', 100005, 'Первичное получение', NULL, false, false, false, false, false, true, false, false, false);
 
+UPDATE operation SET medicalcertificatenumber = 'МС-' || id, medicalcertificateissued = 'ГБУЗ «Далденская ЦРБ»',
+    medicalcertificateissuedate = operationdate - interval '10 days';
+
 INSERT INTO operation (id, discriminator, operationtype_id, person_id, inspector_id, inspectorate_id, operationdate, enddate,
                        seriecertificate, numbercertificate, ai, aii, aiii, aiv, b, c, d, e, f, reasonissued, specialnotes, note) VALUES
     (101, 'TimeResolutionIssueOperation', 25, 1, 1, 1, current_date - interval '10 days', current_date + interval '50 days',
@@ -147,9 +150,12 @@ INSERT INTO submitteddocumenttype (id, name) VALUES
     (3, 'Свидетельство о профессиональном обучении'), (4, 'Удостоверение тракториста-машиниста (тракториста)'),
     (5, 'Квитанция об уплате государственной пошлины'), (6, 'Фотография');
 
-INSERT INTO specialdocumentblock (id, serie, subtype_id) VALUES (102, 'СВ', 1);
-INSERT INTO specialdocument (id, number, specialdocumentblock_id) VALUES (103, 200002, 102);
-INSERT INTO operationspecialdocument (id, specialdocumenttype_id, specialdocument_id, operation_id) VALUES (103, 1, 103, 2);
+-- The blanks of the seeded licences.
+INSERT INTO specialdocumentblock (id, serie, subtype_id) VALUES (102, 'СВ', 1), (103, 'ВУ', 2), (104, 'СК', 1);
+INSERT INTO specialdocument (id, number, specialdocumentblock_id) VALUES
+    (103, 200002, 102), (104, 100001, 102), (105, 300, 103), (106, 100004, 102), (107, 100005, 104);
+INSERT INTO operationspecialdocument (id, specialdocumenttype_id, specialdocument_id, operation_id) VALUES
+    (103, 1, 103, 2), (104, 1, 104, 1), (105, 2, 105, 3), (106, 1, 106, 4), (107, 1, 107, 5);
 
 INSERT INTO paymentgroup (id, name) VALUES (1, 'Государственная пошлина'), (2, 'Плата за приём экзамена');
 INSERT INTO paidactiontype (id, name, paymentgroup_id) VALUES

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -81,7 +81,7 @@ namespace IS.DaldeNia.Tests
                 var licenceTab = Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab];
                 Assert.Contains(Ui.Rows<CertificateIssueView>(licenceTab), x => x.Number == 400001);
 
-                Ui.Click(licenceTab, "Просмотр");
+                Ui.Click(licenceTab, "Просмотр", "Обновить");
                 var shown = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
                 var text = Sample.Printed(() => shown.GetType().GetMethod("biPrintCertificate_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(shown, new object[] { null, null }));
@@ -135,6 +135,39 @@ namespace IS.DaldeNia.Tests
                     Assert.Equal(new int?[] { 500001, 500002 }, context.DbSet<CertificateIssueView>()
                         .Where(x => x.Person_Id == person.Id && x.IsCertificate == false).OrderBy(x => x.Number).Select(x => x.Number).ToArray());
                 }
+            }
+        }
+
+        private static void Print(CommonCertificateIssueEditWinForm form, string handler, string expected)
+        {
+            var text = Sample.Printed(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, null }));
+            Assert.Contains(expected.ToUpper(), text.ToUpper());
+        }
+
+        [Fact]
+        public void EveryPrintItemOfTheSavedCertificateProducesItsDocument()
+        {
+            PersonView petrov;
+            using (var context = new UnitOfWork(false))
+            {
+                petrov = new PersonViewDAO(context).Find("Петров Иван").Single();
+            }
+            using (var card = new PersonCardWinForm(petrov, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                Ui.Click(Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab], "Просмотр", "Обновить");
+                var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Print(form, "btnPrintDeclaration_ItemClick", "Петров Иван Сергеевич");
+                Print(form, "biPrintPersonCard_ItemClick", "ПЕТРОВ");
+                Print(form, "barButtonItem8_ItemClick", "200002");
+                Print(form, "biPrintFinal_ItemClick", "200002");
+                Print(form, "barPrintStatementSecond_ItemClick", "000123");
+                Print(form, "barPrintStatementBelgorod_ItemClick", "Петров Иван Сергеевич");
+                Print(form, "barButtonItem11_ItemClick", "Петров Иван Сергеевич");
+                Print(form, "barButtonItem12_ItemClick", "200002");
+                Print(form, "DeclarationDeprivation_ItemClick", "ПЕТРОВ");
+                Ui.Answering(DialogResult.OK, form.Close);
             }
         }
 

@@ -47,6 +47,15 @@ namespace IS.DaldeNia.Tests
             ToolbarItem(root, caption).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks the item of the toolbar that also holds an item captioned marker.
+        /// </summary>
+        public static void Click(Control root, string caption, string marker)
+        {
+            Descendants(root).OfType<ToolStrip>().Select(x => Items(x.Items).ToList())
+                .First(x => x.Any(i => i.Text == marker)).First(x => x.Text == caption).PerformClick();
+        }
+
         public static T OpenedForm<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Last();

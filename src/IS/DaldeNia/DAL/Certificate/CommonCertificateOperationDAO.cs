@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
@@ -20,11 +20,13 @@ namespace IS.DaldeNia.DAL.Certificate
         /// </summary>
         private IQueryable<CertificateIssueView> Certificates(long personNumber, bool isCertificate)
         {
-            // Записи, изменённые в других сессиях, читаются заново.
-            Load();
-            return _context.DbSet<CertificateIssueView>()
+            var certificates = _context.DbSet<CertificateIssueView>()
                 .Where(x => x.PersonNumber == personNumber && x.IsCertificate == isCertificate)
                 .OrderByDescending(x => x.DateIssued).ThenByDescending(x => x.Id);
+            // Записи, изменённые в других сессиях, читаются заново; операции сессии остаются в ней.
+            foreach (var view in certificates.ToList())
+                _context.Session.Evict(view);
+            return certificates;
         }
 
         /// <summary>
