@@ -4,9 +4,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Consts.Certificate;
 using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Certificate.WinControls;
 using IS.DaldeNia.UI.Certificate.WinForms;
 using IS.DaldeNia.UI.Common;
@@ -167,6 +169,27 @@ namespace IS.DaldeNia.Tests
                 Print(form, "barButtonItem11_ItemClick", "Петров Иван Сергеевич");
                 Print(form, "barButtonItem12_ItemClick", "200002");
                 Print(form, "DeclarationDeprivation_ItemClick", "ПЕТРОВ");
+                Ui.Answering(DialogResult.OK, form.Close);
+            }
+        }
+
+        [Fact]
+        public void OperationOpenedFromTheSeededPortalStatementCarriesItsDataAndItsExperience()
+        {
+            var form = new CommonCertificateIssueEditWinForm();
+            form.Execute(ExecuteType.DEPRIVED_INFO, null, null, 1L, TypeCertificate.Certificate, 19L, false, 1L, true);
+            try
+            {
+                Assert.True(Ui.Find<CheckEdit>(form, "cbD").Checked);
+                Assert.Equal("МС-2025-118", Ui.Find<DataTextEdit>(form, "teMedicalNumber").Text.ToUpper());
+                Assert.Equal(new DateTime(2025, 5, 20), Ui.Find<CurrentDateEdit>(form, "dtMedicalDate").EditValue);
+
+                form.GetType().GetMethod("SetExpirience_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                var model = (CommonCertificateOperation)((BindingSource)Ui.Find<MemoEdit>(form, "memoEdit1").DataBindings[0].DataSource).Current;
+                Assert.EndsWith("СТАЖ С 12.05.2014", model.SpecialNotes);
+            }
+            finally
+            {
                 Ui.Answering(DialogResult.OK, form.Close);
             }
         }

@@ -12,6 +12,7 @@ namespace IS.DaldeNia.Core.Data
     public class CommonCertificateOperation : Operation, INotifyPropertyChanged
     {
         private DateTime? _medicalCertificateIssueDate;
+        private string _specialNotes;
 
         /// <summary>
         /// Изменилось свойство, за которым следит карточка операции.
@@ -34,7 +35,15 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public string CertificateFinally { get; set; }
 
-        public string SpecialNotes { get; set; }
+        public string SpecialNotes
+        {
+            get { return _specialNotes; }
+            set
+            {
+                _specialNotes = value;
+                OnPropertyChanged("SpecialNotes");
+            }
+        }
 
         public string Note { get; set; }
 
