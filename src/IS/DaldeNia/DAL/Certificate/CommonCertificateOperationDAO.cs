@@ -20,13 +20,12 @@ namespace IS.DaldeNia.DAL.Certificate
         /// </summary>
         private IQueryable<CertificateIssueView> Certificates(long personNumber, bool isCertificate)
         {
-            var certificates = _context.DbSet<CertificateIssueView>()
+            // Записи, изменённые в других сессиях, читаются заново; операции сессии остаются в ней.
+            foreach (var view in _context.Session.GetSessionImplementation().PersistenceContext.EntitiesByKey.Values.OfType<CertificateIssueView>().ToList())
+                _context.Session.Evict(view);
+            return _context.DbSet<CertificateIssueView>()
                 .Where(x => x.PersonNumber == personNumber && x.IsCertificate == isCertificate)
                 .OrderByDescending(x => x.DateIssued).ThenByDescending(x => x.Id);
-            // Записи, изменённые в других сессиях, читаются заново; операции сессии остаются в ней.
-            foreach (var view in certificates.ToList())
-                _context.Session.Evict(view);
-            return certificates;
         }
 
         /// <summary>
