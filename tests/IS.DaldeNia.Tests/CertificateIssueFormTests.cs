@@ -9,6 +9,8 @@ using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data.Enum;
+using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Certificate.ViewModels;
 using IS.DaldeNia.UI.Certificate.WinControls;
 using IS.DaldeNia.UI.Certificate.WinForms;
 using IS.DaldeNia.UI.Common;
@@ -185,8 +187,7 @@ namespace IS.DaldeNia.Tests
                 Assert.Equal(new DateTime(2025, 5, 20), Ui.Find<CurrentDateEdit>(form, "dtMedicalDate").EditValue);
 
                 form.GetType().GetMethod("SetExpirience_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-                var model = (CommonCertificateOperation)((BindingSource)Ui.Find<MemoEdit>(form, "memoEdit1").DataBindings[0].DataSource).Current;
-                Assert.EndsWith("СТАЖ С 12.05.2014", model.SpecialNotes);
+                Assert.EndsWith("СТАЖ С 12.05.2014", Ui.Find<MemoEdit>(form, "memoEdit1").Text);
             }
             finally
             {
@@ -198,6 +199,10 @@ namespace IS.DaldeNia.Tests
         public void IssuedCertificateIsSavedAndShownInTheLicenceTab()
         {
             var person = NewPerson(9801, new DateTime(1995, 1, 2));
+            using (var context = new UnitOfWork())
+            {
+                context.Save(new EducationDocument { Type = "Свидетельство о профессиональном обучении", Number = "СО-5", PhysicalPerson_Id = person.Id, Inspectorate_Id = Current.Inspectorate_Id });
+            }
             using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
             {
                 card.Show();
@@ -205,6 +210,9 @@ namespace IS.DaldeNia.Tests
                 var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
                 Assert.Equal("Выдача удостоверения", form.Text);
                 Fill(form, "СВ", 345678);
+                var viewModel = (CommonCertificateEditViewModel)form.GetType().GetField("_viewModel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                viewModel.AddItemFromFormCommand.Execute(null);
+                Ui.Find<SimpleButton>(Ui.OpenedForm<EducationDocumentSelectDataWinForm>(), "btnSelect").PerformClick();
                 var messages = Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(form, "btnSave").PerformClick());
                 Assert.Empty(messages);
                 using (var context = new UnitOfWork(false))
@@ -213,6 +221,7 @@ namespace IS.DaldeNia.Tests
                     Assert.Equal("СВ", licence.Serie);
                     Assert.Equal(345678, licence.Number);
                     Assert.Equal("B", licence.Categories);
+                    Assert.Equal("СО-5", context.DbSet<CertificateIssueOperation>().Single(x => x.Id == licence.Id).EducationDocumentCertificateIssueOperation.Single().EducationDocument.Number);
                 }
             }
         }

@@ -401,6 +401,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             issuedSpecialDocumentControl1.Enabled = issuedSpecialDocumentControl2.Enabled = !_viewModel.IsReadOnly;
             editFormButtonsControl1.ViewModel = _viewModel;
             modelBindingSource.DataSource = _viewModel.Model;
+            _viewModel.Model.PropertyChanged += (sender, e) => memoEdit1.DataBindings[0].ReadValue();
             // Index 1 is read without the guard used above, so every call must pass properties
             // with a TypeCertificate in the second slot.
             if ((TypeCertificate) properties[1] == TypeCertificate.Certificate)
