@@ -3,9 +3,9 @@
 INSERT INTO region (id, name, code) VALUES
     (1, 'Далдения', 14);
 
-INSERT INTO inspectorate (id, name, ismain, region_id) VALUES
-    (1, 'Инспекция гостехнадзора Далдении', true, 1),
-    (2, 'Инспекция гостехнадзора Северного района', false, 1);
+INSERT INTO inspectorate (id, name, ismain, region_id, code) VALUES
+    (1, 'Инспекция гостехнадзора Далдении', true, 1, 1),
+    (2, 'Инспекция гостехнадзора Северного района', false, 1, 2);
 
 INSERT INTO inspector (id, fullname, inspectorate_id) VALUES
     (1, 'Иванов Пётр Сергеевич', 1),
@@ -216,3 +216,6 @@ BEGIN
             t.table_name, t.table_name);
     END LOOP;
 END $$;
+
+INSERT INTO inspectorright (inspector_id, objectname, code)
+SELECT i.id, 'StealingSpecialDocument', 'IN' FROM inspector i;

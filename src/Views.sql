@@ -1,6 +1,6 @@
 -- Read-only views of the mapped *View classes, made anew at every start after the schema is updated.
 
-DROP VIEW IF EXISTS personview, timeresolutionoperationview, unitedpersonrestrictionview, certificateissueview, usmtcommoncertificateoperationview, gisgmpchargeview;
+DROP VIEW IF EXISTS registercertificateview, personview, timeresolutionoperationview, unitedpersonrestrictionview, certificateissueview, usmtcommoncertificateoperationview, gisgmpchargeview;
 
 CREATE VIEW personview AS
 SELECT p.id, p.number, concat_ws(' ', p.surname, p.firstname, p.middlename) AS name, p.fulladdress AS address, p.birthdate,
@@ -56,6 +56,19 @@ LEFT JOIN operationspecialdocument s ON s.operation_id = o.id AND s.specialdocum
 LEFT JOIN specialdocument d ON d.id = s.specialdocument_id
 LEFT JOIN specialdocumentblock b ON b.id = d.specialdocumentblock_id
 WHERE o.discriminator IN ('CertificateIssueOperation', 'TempCertificateIssueOperation');
+
+CREATE VIEW registercertificateview AS
+SELECT c.id, concat_ws(' ', p.surname, p.firstname, p.middlename) AS fullname, p.birthdate, p.birthplace, p.fulladdress,
+       p.identitydocumentissued AS issuepassport, p.identitydocumentnumber AS serienumberpassport, p.identitydocumentissuedate AS issuedatepassport,
+       NULL::varchar AS basisofissue, o.reasonissued, c.categories, concat_ws(' ', c.serie, lpad(c.number::text, 6, '0')) AS serienumber,
+       o.operationdate, o.note, o.specialnotes, o.person_id, NULL::varchar AS submetteddoc, o.examprotocolnumber AS protokolnumber,
+       o.operationtype_id, c.iscertificate, i.code AS inspectoratecode, o.enddate,
+       c.id = (SELECT l.id FROM certificateissueview l WHERE l.person_id = c.person_id AND l.iscertificate = c.iscertificate
+               ORDER BY l.dateissued DESC, l.id DESC LIMIT 1) AS islast
+FROM certificateissueview c
+JOIN operation o ON o.id = c.id
+JOIN person p ON p.id = c.person_id
+LEFT JOIN inspectorate i ON i.id = o.inspectorate_id;
 
 CREATE VIEW usmtcommoncertificateoperationview AS
 SELECT id, surname, firstname, middlename, birthdate, passportserie, passportnumber, certificateserie, certificatenumber, categories, issuedate, regionname

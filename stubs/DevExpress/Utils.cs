@@ -26,7 +26,8 @@ namespace DevExpress.Utils
     }
 
     /// <summary>
-    /// Colours of a button; the owner applies ForeColor when Options.UseForeColor is set.
+    /// Colours of a button or bar item; a button applies ForeColor when Options.UseForeColor is set, a bar item
+    /// its BackColor when one is given.
     /// </summary>
     public class AppearanceObject
     {
@@ -36,6 +37,8 @@ namespace DevExpress.Utils
         }
 
         public Color ForeColor { get; set; }
+
+        public Color BackColor { get; set; }
 
         public AppearanceOptions Options { get; private set; }
     }

@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
@@ -251,6 +252,8 @@ namespace DevExpress.XtraBars
             }
         }
 
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
         public int Id { get; set; }
 
         public string Name { get; set; }
@@ -310,6 +313,10 @@ namespace DevExpress.XtraBars
             view.Text = _caption;
             view.Enabled = _enabled;
             view.Visible = _visibility != BarItemVisibility.Never;
+            if (!Appearance.BackColor.IsEmpty)
+            {
+                view.BackColor = Appearance.BackColor;
+            }
         }
     }
 

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -61,9 +61,9 @@ namespace IS.DaldeNia.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        public static List<T> Rows<T>(Control root)
+        public static List<T> Rows<T>(Control root, string grid = "gcData")
         {
-            var view = (GridView)Find<DataGridControl>(root, "gcData").MainView;
+            var view = (GridView)Find<DataGridControl>(root, grid).MainView;
             var rows = new List<T>();
             for (int i = 0; view.GetRow(i) != null; i++)
             {

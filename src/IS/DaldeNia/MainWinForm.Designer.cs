@@ -24,6 +24,11 @@ namespace IS.DaldeNia
             this.reasonIssuedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateSpecialMarkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateFinallyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registerCertificateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registerTempCertificateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registerOverdueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.registerTimeResolutionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -32,6 +37,7 @@ namespace IS.DaldeNia
             this.mainMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
             this.personsMenuItem,
+            this.registersMenuItem,
             this.referenceBooksMenuItem});
             this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
@@ -91,6 +97,40 @@ namespace IS.DaldeNia
             this.certificateFinallyMenuItem.Text = "Заключения";
             this.certificateFinallyMenuItem.Click += new System.EventHandler(this.certificateFinallyMenuItem_Click);
             // 
+            // registersMenuItem
+            // 
+            this.registersMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.registerCertificateMenuItem,
+            this.registerTempCertificateMenuItem,
+            this.registerOverdueMenuItem,
+            this.registerTimeResolutionMenuItem});
+            this.registersMenuItem.Name = "registersMenuItem";
+            this.registersMenuItem.Text = "Реестры";
+            // 
+            // registerCertificateMenuItem
+            // 
+            this.registerCertificateMenuItem.Name = "registerCertificateMenuItem";
+            this.registerCertificateMenuItem.Text = "Реестр выданных удостоверений";
+            this.registerCertificateMenuItem.Click += new System.EventHandler(this.registerCertificateMenuItem_Click);
+            // 
+            // registerTempCertificateMenuItem
+            // 
+            this.registerTempCertificateMenuItem.Name = "registerTempCertificateMenuItem";
+            this.registerTempCertificateMenuItem.Text = "Реестр выданных временных удостоверений";
+            this.registerTempCertificateMenuItem.Click += new System.EventHandler(this.registerTempCertificateMenuItem_Click);
+            // 
+            // registerOverdueMenuItem
+            // 
+            this.registerOverdueMenuItem.Name = "registerOverdueMenuItem";
+            this.registerOverdueMenuItem.Text = "Реестр недействительных удостоверений";
+            this.registerOverdueMenuItem.Click += new System.EventHandler(this.registerOverdueMenuItem_Click);
+            // 
+            // registerTimeResolutionMenuItem
+            // 
+            this.registerTimeResolutionMenuItem.Name = "registerTimeResolutionMenuItem";
+            this.registerTimeResolutionMenuItem.Text = "Реестр временных разрешений";
+            this.registerTimeResolutionMenuItem.Click += new System.EventHandler(this.registerTimeResolutionMenuItem_Click);
+            // 
             // MainWinForm
             // 
             this.ClientSize = new System.Drawing.Size(1024, 700);
@@ -111,6 +151,11 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.ToolStripMenuItem personsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem referenceBooksMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem registersMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem registerCertificateMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem registerTempCertificateMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem registerOverdueMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem registerTimeResolutionMenuItem;
         private System.Windows.Forms.ToolStripMenuItem educationDocumentTypeMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reasonIssuedMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateSpecialMarkMenuItem;

@@ -49,5 +49,26 @@ namespace IS.DaldeNia
         {
             MdiManager.Show(new CertificateFinallyDataWinForm(DataFormExecuteType.Edit));
         }
+    
+
+        private void registerCertificateMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new RegisterCertificateOperationDataWinForm(false));
+        }
+
+        private void registerTempCertificateMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new RegisterCertificateOperationDataWinForm(true));
+        }
+
+        private void registerOverdueMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new RegisterCertificateOverdueOperationDataWinForm());
+        }
+
+        private void registerTimeResolutionMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new RegisterTimeResolutionOperationDataWinForm());
+        }
     }
 }

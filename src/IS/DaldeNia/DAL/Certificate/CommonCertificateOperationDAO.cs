@@ -5,6 +5,7 @@ using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Domain.Certificate;
 using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
+using NHibernate.Linq;
 
 namespace IS.DaldeNia.DAL.Certificate
 {
@@ -150,6 +151,82 @@ namespace IS.DaldeNia.DAL.Certificate
                 Education = string.Join("; ", x.EducationDocumentCertificateIssueOperation
                     .Select(d => d.EducationDocument.Type + " " + d.EducationDocument.Number))
             }).ToList();
+        }
+
+        /// <summary>
+        /// Строки реестра выданных (временных) удостоверений. Пустые условия не отбирают; count &lt; 0 - без ограничения числа строк.
+        /// isRegister - запрос самого реестра (иначе расширенного поиска), на отбор не влияет.
+        /// </summary>
+        public List<RegisterCertificateView> GetRegisterCertificate(bool isTempCertificate, DateTime? startDate, DateTime? endDate, string name, string serNum,
+            int? inspectorateCode, bool isOnlyLastCertificate, string serNumPerson, string issueReason, string categories, bool isRegister, int count)
+        {
+            var query = Register(name, serNum, inspectorateCode).Where(x => x.IsCertificate == !isTempCertificate);
+            if (startDate != null)
+            {
+                var start = startDate.Value.Date;
+                query = query.Where(x => x.OperationDate >= start);
+            }
+            if (endDate != null)
+            {
+                var end = endDate.Value.Date.AddDays(1);
+                query = query.Where(x => x.OperationDate < end);
+            }
+            if (isOnlyLastCertificate)
+            {
+                query = query.Where(x => x.IsLast);
+            }
+            if (!string.IsNullOrWhiteSpace(serNumPerson))
+            {
+                query = query.Where(x => x.SerieNumberPassport.Contains(serNumPerson.Trim()));
+            }
+            if (!string.IsNullOrWhiteSpace(issueReason))
+            {
+                query = query.Where(x => x.ReasonIssued.ToUpper().Contains(issueReason.Trim().ToUpper()));
+            }
+            if (!string.IsNullOrEmpty(categories))
+            {
+                query = query.Where(x => SqlMethods.Like(x.Categories, categories));
+            }
+            query = query.OrderBy(x => x.FullName).ThenBy(x => x.Id);
+            return (count < 0 ? query : query.Take(count)).ToList();
+        }
+
+        /// <summary>
+        /// Недействительные на дату удостоверения: последние у лица, срок которых истёк.
+        /// </summary>
+        public List<RegisterCertificateView> GetRegisterCertificateOverdue(DateTime foundDate, string name, string serNum, int? inspectorateCode)
+        {
+            var date = foundDate.Date;
+            return Register(name, serNum, inspectorateCode).Where(x => x.IsLast && x.EndDate < date)
+                .OrderBy(x => x.FullName).ThenBy(x => x.Id).ToList();
+        }
+
+        private IQueryable<RegisterCertificateView> Register(string name, string serNum, int? inspectorateCode)
+        {
+            IQueryable<RegisterCertificateView> query = _context.DbSet<RegisterCertificateView>();
+            if (!string.IsNullOrWhiteSpace(name))
+            {
+                query = query.Where(x => x.FullName.ToUpper().Contains(name.Trim().ToUpper()));
+            }
+            if (!string.IsNullOrWhiteSpace(serNum))
+            {
+                query = query.Where(x => x.SerieNumber.ToUpper().Contains(serNum.Trim().ToUpper()));
+            }
+            if (inspectorateCode != null)
+            {
+                query = query.Where(x => x.InspectorateCode == inspectorateCode);
+            }
+            return query;
+        }
+
+        public RegisterCertificateView GetView(bool isTempCertificate, long id)
+        {
+            return _context.DbSet<RegisterCertificateView>().SingleOrDefault(x => x.Id == id && x.IsCertificate == !isTempCertificate);
+        }
+
+        public RegisterCertificateView GetView(long id)
+        {
+            return _context.DbSet<RegisterCertificateView>().SingleOrDefault(x => x.Id == id);
         }
     }
 }

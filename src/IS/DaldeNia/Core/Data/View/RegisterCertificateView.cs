@@ -43,5 +43,16 @@ namespace IS.DaldeNia.Core.Data.View
         public string ProtokolNumber { get; set; }
 
         public long? OperationType_Id { get; set; }
+
+        public bool IsCertificate { get; set; }
+
+        public int? InspectorateCode { get; set; }
+
+        public DateTime? EndDate { get; set; }
+
+        /// <summary>
+        /// Последнее удостоверение этого вида у лица.
+        /// </summary>
+        public bool IsLast { get; set; }
     }
 }

@@ -93,6 +93,8 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         }
 
         #region Поля для дополнительных полей поиска
+        public static readonly DependencyProperty BarsSearchProperty = DependencyProperty.Register("BarsSearch",
+            typeof(ObservableCollection<BarModel>), typeof(RegisterCertificateOperationDataViewModel), new PropertyMetadata(null));
 
         public ObservableCollection<BarModel> BarsSearch
         {

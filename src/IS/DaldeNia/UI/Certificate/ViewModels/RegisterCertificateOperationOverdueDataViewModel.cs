@@ -18,7 +18,6 @@ using DevExpress.XtraBars;
 using System.Windows.Input;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.DAL.Payment;
-using IS.DaldeNia.Core.Data.Consts.Exam;
 using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.UI.EPGU;

@@ -13,5 +13,9 @@ namespace IS.DaldeNia.UI.Certificate.Views
         /// Форма редактирования информации о украденном удостоверении в реестре краденых бланков.
         /// </summary>
         IExecutableForm<StealingSpecialDocument> StealingSpecialDocumentForm { get; }
+
+        void SetWaitCursor();
+
+        void SetDefaultCursor();
     }
 }

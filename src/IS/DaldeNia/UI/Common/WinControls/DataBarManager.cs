@@ -65,6 +65,11 @@ namespace IS.DaldeNia.UI.Common.WinControls
                 return subItem;
             }
             var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
+            var parent = command as MyParentCommand;
+            if (parent != null)
+            {
+                item.Appearance.BackColor = parent.Color;
+            }
             item.ItemClick += (s, e) => command.Execute(null);
             return item;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
 {
@@ -18,6 +19,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
             Type = type;
         }
 
+        /// <summary>
+        /// Пункт легенды цветов.
+        /// </summary>
+        public MyParentCommand(MyParentCommandType type, Action execute, Color color)
+            : this(type, execute, true)
+        {
+            Color = color;
+        }
+
         public MyParentCommandType Type { get; private set; }
+
+        public Color Color { get; private set; }
     }
 }
