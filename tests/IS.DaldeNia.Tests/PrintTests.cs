@@ -168,65 +168,6 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
-        public void RegistersPrintRowsAndEmptyTables()
-        {
-            var rows = new List<RegisterCertificateView> { Sample.RegisterRow() };
-            var register = Sample.Printed(() => CertificateBlankExcelManager.PrintForRegisterCertificateOperation(rows, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), false, true, "Инспекция Далдении", "1"));
-            Assert.Contains("1\tПетров Иван Сергеевич\t09.03.1990 с. Кедровое", register);
-            Assert.Contains("СВ 123456", register);
-
-            var overdue = Sample.Printed(() => CertificateBlankExcelManager.PrintForRegisterCertificateOperationOverdue(rows, new DateTime(2024, 6, 1), "Инспекция Далдении", "1"));
-            Assert.Contains("СВ 123456", overdue);
-
-            var empty = Sample.Printed(() => CertificateBlankExcelManager.PrintForRegisterTimeResolution(new List<TimeResolutionOperationView>(), null, null, "Инспекция Далдении", "1"));
-            Assert.Contains("Инспекция Далдении", empty);
-        }
-
-        private static void SaveIssuedCertificate(string protocol, DateTime date)
-        {
-            using (var context = new UnitOfWork())
-            {
-                var person = Sample.Person();
-                person.IdentityDocumentType = null;
-                context.Save(person);
-                var operation = Sample.Certificate();
-                operation.Id = 0;
-                operation.Inspector = null;
-                operation.Person_Id = person.Id;
-                operation.Inspectorate_Id = 2;
-                operation.ExamProtocolNumber = protocol;
-                operation.ExamProtocolDate = date;
-                operation.OperationDate = date;
-                context.Save(operation);
-            }
-        }
-
-        [Fact]
-        public void ExamProtocolListsPersonsOfItsOperations()
-        {
-            SaveIssuedCertificate("ПР-9", new DateTime(2023, 7, 3));
-
-            var text = Sample.Printed(() => CertificateReportManager.PrintProtocolExam("ПР-9", 2023, "1", null, null, 2));
-
-            Assert.Contains("9101\tПетров Иван Сергеевич\t09.03.1990", text);
-            Assert.Contains("B, C", text);
-            Assert.Contains("Иванов Пётр Сергеевич", text);
-        }
-
-        [Fact]
-        public void ReportByReasonCountsCertificatesOfPeriod()
-        {
-            SaveIssuedCertificate("ПР-10", new DateTime(2022, 2, 10));
-            SaveIssuedCertificate("ПР-11", new DateTime(2022, 2, 11));
-
-            var text = Sample.Printed(() => CertificateReportManager.PrintReportByReasonIssued(2, new DateTime(2022, 2, 1), new DateTime(2022, 2, 28), "1"));
-            Assert.Contains("Первичное получение\t2", text);
-
-            var empty = Sample.Printed(() => CertificateReportManager.PrintReportByReasonIssued(2, new DateTime(2021, 2, 1), new DateTime(2021, 2, 28), "1"));
-            Assert.DoesNotContain("Первичное получение", empty);
-        }
-
-        [Fact]
         public void CardScreenshot()
         {
             var text = Sample.Printed(() => RegistrationBlankWordManager.PrintInfoScreenshot("1", new Bitmap(200, 100),

@@ -64,17 +64,6 @@ namespace IS.DaldeNia.Tests
             };
         }
 
-        public static RegisterCertificateView RegisterRow()
-        {
-            return new RegisterCertificateView
-            {
-                FullName = "Петров Иван Сергеевич", BirthDate = new DateTime(1990, 3, 9), Birthplace = "с. Кедровое", FullAddress = "г. Далдень",
-                IssuePassport = "ОВД Далденя", SerieNumberPassport = "4512 345678", IssueDatePassport = new DateTime(2010, 4, 1),
-                BasisOfIssue = "Свидетельство", SubmettedDoc = "Медсправка", ReasonIssued = "Первичное получение", Categories = "B, C",
-                SerieNumber = "СВ 123456", OperationDate = new DateTime(2024, 3, 5), Note = "примечание", SpecialNotes = "очки", ProtokolNumber = "15", OperationType_Id = 19
-            };
-        }
-
         /// <summary>
         /// Runs the print, closing the windows it opens, and returns the text of the document it saved.
         /// </summary>

@@ -29,6 +29,9 @@ namespace IS.DaldeNia
             this.registerTempCertificateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.registerOverdueMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.registerTimeResolutionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.protocolExamReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reasonIssuedReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -38,6 +41,7 @@ namespace IS.DaldeNia
             this.fileMenuItem,
             this.personsMenuItem,
             this.registersMenuItem,
+            this.reportsMenuItem,
             this.referenceBooksMenuItem});
             this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
@@ -131,6 +135,26 @@ namespace IS.DaldeNia
             this.registerTimeResolutionMenuItem.Text = "Реестр временных разрешений";
             this.registerTimeResolutionMenuItem.Click += new System.EventHandler(this.registerTimeResolutionMenuItem_Click);
             // 
+            // reportsMenuItem
+            // 
+            this.reportsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.protocolExamReportMenuItem,
+            this.reasonIssuedReportMenuItem});
+            this.reportsMenuItem.Name = "reportsMenuItem";
+            this.reportsMenuItem.Text = "Отчёты";
+            // 
+            // protocolExamReportMenuItem
+            // 
+            this.protocolExamReportMenuItem.Name = "protocolExamReportMenuItem";
+            this.protocolExamReportMenuItem.Text = "Протокол экзамена";
+            this.protocolExamReportMenuItem.Click += new System.EventHandler(this.protocolExamReportMenuItem_Click);
+            // 
+            // reasonIssuedReportMenuItem
+            // 
+            this.reasonIssuedReportMenuItem.Name = "reasonIssuedReportMenuItem";
+            this.reasonIssuedReportMenuItem.Text = "Удостоверения по причинам выдачи";
+            this.reasonIssuedReportMenuItem.Click += new System.EventHandler(this.reasonIssuedReportMenuItem_Click);
+            // 
             // MainWinForm
             // 
             this.ClientSize = new System.Drawing.Size(1024, 700);
@@ -152,6 +176,9 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem personsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem referenceBooksMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registersMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem protocolExamReportMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reasonIssuedReportMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerCertificateMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerTempCertificateMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerOverdueMenuItem;

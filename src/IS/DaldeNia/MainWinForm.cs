@@ -70,5 +70,16 @@ namespace IS.DaldeNia
         {
             MdiManager.Show(new RegisterTimeResolutionOperationDataWinForm());
         }
+    
+
+        private void protocolExamReportMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new ProtocolExamReportWinForm());
+        }
+
+        private void reasonIssuedReportMenuItem_Click(object sender, EventArgs e)
+        {
+            MdiManager.Show(new ReasonIssuedReportWinForm());
+        }
     }
 }
