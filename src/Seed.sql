@@ -216,3 +216,15 @@ BEGIN
             t.table_name, t.table_name);
     END LOOP;
 END $$;
+
+-- GIBDD deprivation documents of persons not in the database: two of the inspectorate, one of the Северный район one.
+INSERT INTO gibdddeprivation (fio, birthdate, courtordernumber, activatedate, enddate, deprivationmonthcount, deliverydate, note,
+        noticepersondate, notiсegibdddate, inspectorate_id) VALUES
+    ('Михайлов Павел Игоревич', '1979-02-11', '5-204/2025', '2025-03-01', '2026-09-01', 18, NULL, 'УТМ не сдано',
+        '2025-03-10', '2025-03-12', 1),
+    ('Егоров Виктор Семёнович', '1991-10-30', '5-377/2025', '2025-06-16', '2027-06-16', 24, '2025-06-20', NULL,
+        NULL, NULL, 1),
+    ('Григорьев Илья Петрович', '1983-04-08', '5-52/2026', '2026-01-20', '2027-07-20', 18, NULL, NULL, NULL, NULL, 2);
+
+-- Inspectorate codes (the GIBDD deprivation list shows them).
+UPDATE inspectorate SET code = id WHERE code IS NULL;

@@ -1,5 +1,7 @@
 -- Read-only views of the mapped *View classes, made anew at every start after the schema is updated.
 
+DROP VIEW IF EXISTS gibdddeprivationview;
+
 DROP VIEW IF EXISTS personview, timeresolutionoperationview, unitedpersonrestrictionview, certificateissueview, usmtcommoncertificateoperationview, gisgmpchargeview;
 
 CREATE VIEW personview AS
@@ -71,3 +73,24 @@ CREATE VIEW personpaymentview AS
 SELECT d.id, d.person_id, d.number, d.paymentdate, d.amount,
        d.amount - coalesce((SELECT sum(p.price) FROM payment p WHERE p.paymentdocument_id = d.id), 0) AS rest
 FROM paymentdocument d;
+
+-- A GIBDD deprivation with the licence its person held when it came into force and the first one issued after it.
+CREATE VIEW gibdddeprivationview AS
+SELECT g.id, false AS isdeleted, g.inspectorate_id, i.code AS inspectoratecode, g.fio, g.birthdate, g.courtordernumber, g.activatedate,
+       g.deliverydate, g.enddate, g.note, g.noticepersondate, g.notiсegibdddate,
+       concat_ws(' ', c.serie, lpad(c.number::text, 6, '0')) AS serienumber,
+       'Лишение права управления' || coalesce(' на ' || g.deprivationmonthcount || ' мес.', '') AS punishmentcasetypestr,
+       g.deliverydate IS NULL AS iscertificatenotdeposited,
+       a.dateissued IS NOT NULL AS isdepositedcertificateissued, a.dateissued AS depositedcertificateissuedate,
+       c.serie AS certificateserie, c.number AS certificatenumber, c.dateissued AS certificateissuedate,
+       c.inspectoratename AS certificateissuedby, c.categories AS certificatecategories, c.specialnotes AS certificatespecialnotes
+FROM gibdddeprivation g
+LEFT JOIN inspectorate i ON i.id = g.inspectorate_id
+LEFT JOIN LATERAL (SELECT p.id FROM person p
+                   WHERE concat_ws(' ', p.surname, p.firstname, p.middlename) = g.fio AND p.birthdate = g.birthdate LIMIT 1) p ON true
+LEFT JOIN LATERAL (SELECT * FROM certificateissueview v
+                   WHERE v.person_id = p.id AND v.iscertificate AND v.dateissued <= coalesce(g.activatedate, v.dateissued)
+                   ORDER BY v.dateissued DESC LIMIT 1) c ON true
+LEFT JOIN LATERAL (SELECT v.dateissued FROM certificateissueview v
+                   WHERE v.person_id = p.id AND v.iscertificate AND v.dateissued > g.activatedate
+                   ORDER BY v.dateissued LIMIT 1) a ON true;

@@ -263,8 +263,28 @@ namespace DevExpress.XtraGrid
             if (args.Cancel || (property != null && !Equals(before, property.GetValue(row))))
             {
                 e.Cancel = true;
-                FillCells(_grid.Rows[e.RowIndex]);
+                DataGridViewRow gridRow = _grid.Rows[e.RowIndex];
+                FillCells(gridRow);
+                // Mono's check box cell flips the state it shows after the cancelled edit too, so the
+                // row's values are shown again once the click is done.
+                _grid.BeginInvoke(new Action(() => ShowCheckValues(gridRow)));
             }
+        }
+
+        private void ShowCheckValues(DataGridViewRow row)
+        {
+            if (_grid.IsDisposed || row.Index < 0)
+            {
+                return;
+            }
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                if (cell is DataGridViewCheckBoxCell)
+                {
+                    ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = Equals(cell.Value, true);
+                }
+            }
+            _grid.InvalidateRow(row.Index);
         }
 
         private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)

@@ -87,10 +87,10 @@ namespace IS.DaldeNia.Tests
         }
 
         /// <summary>
-        /// Runs the action, answering every message box (and closing every other modal window) it
-        /// shows; returns the messages' texts.
+        /// Runs the action, answering every message box (and closing every other modal window, or
+        /// handing it to other) it shows; returns the messages' texts.
         /// </summary>
-        public static List<string> Answering(DialogResult answer, Action action)
+        public static List<string> Answering(DialogResult answer, Action action, Action<Form> other = null)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -98,6 +98,11 @@ namespace IS.DaldeNia.Tests
             {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
                 {
+                    if (other != null && box.GetType() != MessageBoxForm)
+                    {
+                        other(box);
+                        continue;
+                    }
                     texts.Add(box.GetType() == MessageBoxForm
                         ? (string)MessageBoxForm.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)
                         : box.Text);
@@ -117,7 +122,7 @@ namespace IS.DaldeNia.Tests
             return texts;
         }
 
-        private static IEnumerable<Control> Descendants(Control root)
+        public static IEnumerable<Control> Descendants(Control root)
         {
             foreach (Control child in root.Controls)
             {

@@ -24,6 +24,7 @@ namespace IS.DaldeNia
             this.reasonIssuedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateSpecialMarkMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificateFinallyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gibddDeprivationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -32,6 +33,7 @@ namespace IS.DaldeNia
             this.mainMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
             this.personsMenuItem,
+            this.gibddDeprivationMenuItem,
             this.referenceBooksMenuItem});
             this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
@@ -56,6 +58,12 @@ namespace IS.DaldeNia
             this.personsMenuItem.Name = "personsMenuItem";
             this.personsMenuItem.Text = "Лица";
             this.personsMenuItem.Click += new System.EventHandler(this.personsMenuItem_Click);
+            // 
+            // gibddDeprivationMenuItem
+            // 
+            this.gibddDeprivationMenuItem.Name = "gibddDeprivationMenuItem";
+            this.gibddDeprivationMenuItem.Text = "Лишения ГИБДД";
+            this.gibddDeprivationMenuItem.Click += new System.EventHandler(this.gibddDeprivationMenuItem_Click);
             // 
             // referenceBooksMenuItem
             // 
@@ -115,5 +123,6 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem reasonIssuedMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateSpecialMarkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateFinallyMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gibddDeprivationMenuItem;
     }
 }

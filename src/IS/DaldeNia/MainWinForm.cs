@@ -2,8 +2,10 @@ using System;
 using System.Windows.Forms;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Certificate.WinControls;
 using IS.DaldeNia.UI.Certificate.WinForms;
 using IS.DaldeNia.UI.Common;
+using IS.DaldeNia.UI.Stealing.ViewModels;
 
 namespace IS.DaldeNia
 {
@@ -28,6 +30,15 @@ namespace IS.DaldeNia
         private void personsMenuItem_Click(object sender, EventArgs e)
         {
             MdiManager.Show(new PersonDataWinForm());
+        }
+
+        private void gibddDeprivationMenuItem_Click(object sender, EventArgs e)
+        {
+            var list = new GibddDeprivationDataWinControl { Dock = DockStyle.Fill };
+            var form = new Form { Text = "Исполнительные документы на лишение права управления (ГИБДД)", Size = new System.Drawing.Size(900, 500) };
+            form.Controls.Add(list);
+            list.ViewModel = new GibddDeprivationDataViewModel(list);
+            MdiManager.Show(form);
         }
 
         private void educationDocumentTypeMenuItem_Click(object sender, EventArgs e)

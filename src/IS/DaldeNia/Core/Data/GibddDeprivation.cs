@@ -26,5 +26,11 @@ namespace IS.DaldeNia.Core.Data
         public int? DeprivationMonthCount { get; set; }
 
         public DateTime? DeliveryDate { get; set; }
+
+        public string Note { get; set; }
+
+        public DateTime? NoticePersonDate { get; set; }
+
+        public DateTime? NotiсeGibddDate { get; set; }
     }
 }
