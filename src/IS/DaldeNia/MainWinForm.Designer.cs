@@ -32,6 +32,7 @@ namespace IS.DaldeNia
             this.reportsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.protocolExamReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reasonIssuedReportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gibddDeprivationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -42,6 +43,7 @@ namespace IS.DaldeNia
             this.personsMenuItem,
             this.registersMenuItem,
             this.reportsMenuItem,
+            this.gibddDeprivationMenuItem,
             this.referenceBooksMenuItem});
             this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
@@ -66,6 +68,12 @@ namespace IS.DaldeNia
             this.personsMenuItem.Name = "personsMenuItem";
             this.personsMenuItem.Text = "Лица";
             this.personsMenuItem.Click += new System.EventHandler(this.personsMenuItem_Click);
+            // 
+            // gibddDeprivationMenuItem
+            // 
+            this.gibddDeprivationMenuItem.Name = "gibddDeprivationMenuItem";
+            this.gibddDeprivationMenuItem.Text = "Лишения ГИБДД";
+            this.gibddDeprivationMenuItem.Click += new System.EventHandler(this.gibddDeprivationMenuItem_Click);
             // 
             // referenceBooksMenuItem
             // 
@@ -187,5 +195,6 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem reasonIssuedMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateSpecialMarkMenuItem;
         private System.Windows.Forms.ToolStripMenuItem certificateFinallyMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gibddDeprivationMenuItem;
     }
 }
