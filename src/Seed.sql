@@ -205,6 +205,33 @@ INSERT INTO examineeeducationdocument (id, examinee_id, institution_id, institut
     (2, 1, NULL, NULL, 'Удостоверение о повышении квалификации', 'УК', '004512', 'Учебный центр «Агротехника»', '2025-04-30',
         'D', 'Машинист бульдозера');
 
+-- Deprivation requests through the SMEV gateway: its registry (stubs/Smev/registry.txt) lists Григорьев with an
+-- active deprivation and not Никитин; Орлов has no birth date to ask with. Each holds an active licence.
+INSERT INTO person (id, discriminator, number, surname, firstname, middlename, birthdate, birthplace, fulladdress,
+                    identitydocumenttype_id, identitydocumentnumber, identitydocumentissued, identitydocumentissuedate) VALUES
+    (21, 'PhysicalPerson', 121, 'Григорьев', 'Павел', 'Андреевич', '1982-04-17', 'г. Далдень', 'г. Далдень, ул. Заречная, д. 4',
+        6, '4508 556677', 'ОВД Далденя', '2008-05-20'),
+    (22, 'PhysicalPerson', 122, 'Никитин', 'Сергей', 'Юрьевич', '1988-09-30', 'с. Кедровое', 'с. Кедровое, ул. Лесная, д. 2',
+        6, '4511 998877', 'ОВД Далденя', '2011-10-12'),
+    (23, 'PhysicalPerson', 123, 'Орлов', 'Виктор', 'Ильич', NULL, NULL, 'г. Далдень, ул. Садовая, д. 8',
+        6, '4502 334455', 'ОВД Далденя', '2002-03-14');
+
+INSERT INTO operation (id, discriminator, person_id, inspector_id, inspectorate_id, operationtype_id, operationdate, enddate,
+                       certificateserie, certificatenumber, reasonissued, specialnotes, ai, aii, aiii, aiv, b, c, d, e, f) VALUES
+    (21, 'CertificateIssueOperation', 21, 1, 1, 19, '2020-06-02', '2030-06-02', 'СВ', 100021, 'Первичное получение', NULL, false, false, false, false, true, true, false, false, false),
+    (22, 'CertificateIssueOperation', 22, 1, 1, 19, '2021-08-16', '2031-08-16', 'СВ', 100022, 'Первичное получение', NULL, false, false, false, false, true, false, false, false, false),
+    (23, 'CertificateIssueOperation', 23, 1, 1, 19, '2016-04-11', '2026-04-11', 'СВ', 100023, 'Первичное получение', NULL, false, false, false, false, false, true, false, false, false);
+
+-- The FGIS USMT registry of licences issued in other regions: Морозов's (found by his passport) and a stranger's.
+INSERT INTO usmtcommoncertificateoperation (id, surname, firstname, middlename, birthdate, passportserie, passportnumber,
+                                            certificateserie, certificatenumber, categories, issuedate, regionname) VALUES
+    (1, 'Морозов', 'Денис', 'Игоревич', '1996-10-14', '4516', '112233', 'СА', '345678', 'B, C', '2021-07-15', 'Республика Саха (Якутия)'),
+    (2, 'Ковалёв', 'Илья', 'Петрович', '1979-01-25', '0312', '445566', 'КК', '120034', 'C, D', '2019-03-04', 'Красноярский край');
+
+INSERT INTO usmtinformationmessage (id, objectid, objecttype_id, message) VALUES
+    (1, 1, 10, 'Удостоверение СА 345678 (B, C) выдано 15.07.2021 гостехнадзором Республики Саха (Якутия), действительно до 15.07.2031'),
+    (2, 2, 10, 'Удостоверение КК 120034 (C, D) выдано 04.03.2019 гостехнадзором Красноярского края, действительно до 04.03.2029');
+
 -- Identity sequences continue after the ids given above.
 DO $$
 DECLARE t record;

@@ -34,7 +34,8 @@ namespace IS.DaldeNia.DAL.SMEV
                 MiddleName = middleName,
                 BirthDate = birthDate,
                 DriverLicenseNum = driverLicenseNum,
-                IsIncreasedFrequency = isIncreasedFrequency
+                IsIncreasedFrequency = isIncreasedFrequency,
+                ShortResultText = "Данные запрашиваются"
             };
             using (var context = new UnitOfWork())
             {

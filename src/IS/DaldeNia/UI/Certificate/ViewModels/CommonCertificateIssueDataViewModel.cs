@@ -92,9 +92,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
         /// <summary>
         /// Serialises RefreshSmev between the UI thread and the polling timer's thread pool
-        /// callbacks. A Mutex can be re-entered by the thread that owns it, so the nested
-        /// RefreshSmev call made through the DeprivationInfo setter does not deadlock. Each WaitOne
-        /// must still be matched by a ReleaseMutex on that same thread.
+        /// callbacks. Each WaitOne must be matched by a ReleaseMutex on that same thread.
         /// </summary>
         private Mutex SmevRefreshMutex;
         /// <summary>
@@ -386,9 +384,8 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         }
 
         /// <summary>
-        /// Setting a non-null value repaints the link. If the answer has no result yet, it reloads
-        /// the stored answer once, and if that still gives no result it starts polling. A null
-        /// value only clears the field.
+        /// Setting a non-null value repaints the link. If the answer has no result yet, it starts
+        /// polling the stored answer. A null value only clears the field.
         /// </summary>
         public SMEVQuestion DeprivationInfo
         {
@@ -402,10 +399,6 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     if (!value.IsGotResult)
                     {
                         needRefreshSmevAnswer = true;
-                        // RefreshSmev may set needRefreshSmevAnswer back to false when the stored
-                        // answer already holds a result. The flag is checked again afterwards so
-                        // that no timer is started in that case.
-                        RefreshSmev(true, _isCertificate);
                         if (needRefreshSmevAnswer)
                         {
                             // Any earlier timer is disposed first, so at most one polling timer

@@ -241,6 +241,7 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             this.linkLabel1.Name = "linkLabel1";
             this.linkLabel1.TabIndex = 10;
             this.linkLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // lblUsmt
             // 

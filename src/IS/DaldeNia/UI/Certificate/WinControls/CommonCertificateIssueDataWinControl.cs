@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.View;
+using IS.DaldeNia.DAL.Certificate;
 using IS.DaldeNia.UI.Certificate.ViewModels;
 using IS.DaldeNia.UI.Certificate.Views;
 using IS.DaldeNia.UI.Certificate.WinForms;
@@ -85,6 +86,11 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             _viewModel.DeprivationInfoCommand.Execute(null);
         }
 
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new SMEVQuestionWinForm().Execute(_viewModel.DeprivationInfo);
+        }
+
         private void linkUsmt_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             _viewModel.USMTCommonCertificateOperationInfoCommand.Execute(null);
@@ -98,12 +104,13 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             get { return new CommonCertificateIssueEditWinForm(); }
         }
 
-        /// <summary>
-        /// Сообщение ФГИС УСМТ появится со своей задачей.
-        /// </summary>
         public IExecutableForm<USMTInformationMessage> USMTInformationMessageForm
         {
-            get { return null; }
+            get
+            {
+                return new RecordShowWinForm<USMTInformationMessage, USMTInformationMessageDAO>("Сообщение ФГИС УСМТ",
+                    ("Сообщение", nameof(USMTInformationMessage.Message)));
+            }
         }
 
         public IExecutableForm<CommonCertificateOperation> CertificateCardForm
