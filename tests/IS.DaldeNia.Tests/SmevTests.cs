@@ -98,6 +98,11 @@ namespace IS.DaldeNia.Tests
                     Assert.Contains("Действующее лишение права управления: постановление 5-231/2025", Ui.Find<TextBox>(window, "meAnswer").Text);
                 }
             }
+            using (var again = Card(21))
+            {
+                Application.DoEvents();
+                Assert.Equal(Color.Red, Find<LinkLabel>(again, "linkLabel1").LinkColor);
+            }
         }
 
         [Fact]

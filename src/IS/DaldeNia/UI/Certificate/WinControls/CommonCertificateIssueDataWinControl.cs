@@ -81,6 +81,18 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             viewModelBindingSource.ResetBindings(false);
         }
 
+        /// <summary>
+        /// Модель создаётся раньше окна вкладки, поэтому последний ответ СМЭВ красится при загрузке.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (_viewModel != null)
+            {
+                _viewModel.RefreshSmev(false, !IsTemporary(_viewModel));
+            }
+        }
+
         private void btnDeprivationInfo_Click(object sender, EventArgs e)
         {
             _viewModel.DeprivationInfoCommand.Execute(null);
