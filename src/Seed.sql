@@ -220,7 +220,7 @@ INSERT INTO operation (id, discriminator, person_id, inspector_id, inspectorate_
                        certificateserie, certificatenumber, reasonissued, specialnotes, ai, aii, aiii, aiv, b, c, d, e, f) VALUES
     (21, 'CertificateIssueOperation', 21, 1, 1, 19, '2020-06-02', '2030-06-02', 'СВ', 100021, 'Первичное получение', NULL, false, false, false, false, true, true, false, false, false),
     (22, 'CertificateIssueOperation', 22, 1, 1, 19, '2021-08-16', '2031-08-16', 'СВ', 100022, 'Первичное получение', NULL, false, false, false, false, true, false, false, false, false),
-    (23, 'CertificateIssueOperation', 23, 1, 1, 19, '2016-04-11', '2026-04-11', 'СВ', 100023, 'Первичное получение', NULL, false, false, false, false, false, true, false, false, false);
+    (23, 'CertificateIssueOperation', 23, 1, 1, 19, '2019-04-11', '2029-04-11', 'СВ', 100023, 'Первичное получение', NULL, false, false, false, false, false, true, false, false, false);
 
 -- The FGIS USMT registry of licences issued in other regions: Морозов's (found by his passport) and a stranger's.
 INSERT INTO usmtcommoncertificateoperation (id, surname, firstname, middlename, birthdate, passportserie, passportnumber,

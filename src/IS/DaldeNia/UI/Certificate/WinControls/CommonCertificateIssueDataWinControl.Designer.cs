@@ -260,7 +260,6 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             this.linkUsmt.TabIndex = 12;
             this.linkUsmt.TabStop = true;
             this.linkUsmt.Text = "Сведения ФГИС УСМТ";
-            this.linkUsmt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.linkUsmt.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkUsmt_LinkClicked);
             // 
             // layoutControlGroup1
