@@ -106,6 +106,41 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void IssueFormRequestsTheDeprivationAndShowsTheAnswerWhenOpenedAgain()
+        {
+            PersonView person;
+            using (var context = new UnitOfWork())
+            {
+                var physicalPerson = new PhysicalPerson
+                {
+                    Number = 9901, Surname = "Белов", Firstname = "Роман", Middlename = "Олегович", BirthDate = new DateTime(1991, 2, 12),
+                    Address = new Address { FullAddress = "г. Далдень, ул. Речная, д. 6" }
+                };
+                context.Save(physicalPerson);
+                person = new PersonViewDAO(context).GetById(physicalPerson.Id);
+            }
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                Ui.Click(card, "Выдать удостоверение");
+                var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Ui.Find<SimpleButton>(form, "btnDeprivationInfo").PerformClick();
+                Until(() => Questions(person.Id, false) == 1);
+                Until(() => Ui.Find<LinkLabel>(form, "linkLabel1").LinkColor == Color.SandyBrown);
+                Assert.Equal("Данные запрашиваются", Ui.Find<LinkLabel>(form, "linkLabel1").Text);
+                Ui.Answering(DialogResult.OK, form.Close);
+
+                SmevGateway.AnswerPending(_database.ConnectionString);
+
+                Ui.Click(card, "Выдать удостоверение");
+                var again = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Assert.Equal(Tuple.Create("Лишения отсутствуют", Color.Green),
+                    Tuple.Create(Ui.Find<LinkLabel>(again, "linkLabel1").Text.Trim(), Ui.Find<LinkLabel>(again, "linkLabel1").LinkColor));
+                Ui.Answering(DialogResult.OK, again.Close);
+            }
+        }
+
+        [Fact]
         public void DeprivationRequestListsTheMissingFieldsAndStoresNothing()
         {
             using (var card = Card(23))
