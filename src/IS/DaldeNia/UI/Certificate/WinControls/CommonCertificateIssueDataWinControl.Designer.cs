@@ -241,6 +241,7 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             this.linkLabel1.Name = "linkLabel1";
             this.linkLabel1.TabIndex = 10;
             this.linkLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // lblUsmt
             // 
@@ -259,7 +260,6 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             this.linkUsmt.TabIndex = 12;
             this.linkUsmt.TabStop = true;
             this.linkUsmt.Text = "Сведения ФГИС УСМТ";
-            this.linkUsmt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.linkUsmt.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkUsmt_LinkClicked);
             // 
             // layoutControlGroup1

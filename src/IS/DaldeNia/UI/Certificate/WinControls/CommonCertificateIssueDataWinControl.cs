@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.View;
+using IS.DaldeNia.DAL.Certificate;
 using IS.DaldeNia.UI.Certificate.ViewModels;
 using IS.DaldeNia.UI.Certificate.Views;
 using IS.DaldeNia.UI.Certificate.WinForms;
@@ -80,9 +81,26 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             viewModelBindingSource.ResetBindings(false);
         }
 
+        /// <summary>
+        /// Модель создаётся раньше окна вкладки, поэтому последний ответ СМЭВ красится при загрузке.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (_viewModel != null)
+            {
+                _viewModel.RefreshSmev(false, !IsTemporary(_viewModel));
+            }
+        }
+
         private void btnDeprivationInfo_Click(object sender, EventArgs e)
         {
             _viewModel.DeprivationInfoCommand.Execute(null);
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new SMEVQuestionWinForm().Execute(_viewModel.DeprivationInfo);
         }
 
         private void linkUsmt_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -98,12 +116,13 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             get { return new CommonCertificateIssueEditWinForm(); }
         }
 
-        /// <summary>
-        /// Сообщение ФГИС УСМТ появится со своей задачей.
-        /// </summary>
         public IExecutableForm<USMTInformationMessage> USMTInformationMessageForm
         {
-            get { return null; }
+            get
+            {
+                return new RecordShowWinForm<USMTInformationMessage, USMTInformationMessageDAO>("Сообщение ФГИС УСМТ",
+                    ("Сообщение", nameof(USMTInformationMessage.Message)));
+            }
         }
 
         public IExecutableForm<CommonCertificateOperation> CertificateCardForm
