@@ -66,7 +66,10 @@ SELECT c.id, concat_ws(' ', p.surname, p.firstname, p.middlename) AS fullname, p
        o.operationdate, o.note, o.specialnotes, o.person_id, NULL::varchar AS submetteddoc, o.examprotocolnumber AS protokolnumber,
        o.operationtype_id, c.iscertificate, i.code AS inspectoratecode, o.enddate,
        c.id = (SELECT l.id FROM certificateissueview l WHERE l.person_id = c.person_id AND l.iscertificate = c.iscertificate
-               ORDER BY l.dateissued DESC, l.id DESC LIMIT 1) AS islast
+               ORDER BY l.dateissued DESC, l.id DESC LIMIT 1) AS islast,
+       EXISTS (SELECT 1 FROM stealingspecialdocument s WHERE s.serie = c.serie AND c.number BETWEEN s.startnumber AND s.endnumber AND s.islost) AS islost,
+       EXISTS (SELECT 1 FROM stealingspecialdocument s WHERE s.serie = c.serie AND c.number BETWEEN s.startnumber AND s.endnumber AND NOT s.islost) AS isstealing,
+       c.isinvalid AS isnotvalid
 FROM certificateissueview c
 JOIN operation o ON o.id = c.id
 JOIN person p ON p.id = c.person_id

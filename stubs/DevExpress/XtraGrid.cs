@@ -204,6 +204,11 @@ namespace DevExpress.XtraGrid
 
         private void FillCells(DataGridViewRow row)
         {
+            var view = _mainView as GridView;
+            if (view != null)
+            {
+                row.DefaultCellStyle.BackColor = view.GetRowBackColor(row.Index);
+            }
             foreach (DataGridViewCell cell in row.Cells)
             {
                 PropertyDescriptor property = FindProperty(row.Tag, cell.ColumnIndex);
@@ -467,6 +472,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         VisibleAlways
     }
 
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle)
+        {
+            RowHandle = rowHandle;
+            Appearance = new DevExpress.Utils.AppearanceObject();
+        }
+
+        public int RowHandle { get; private set; }
+
+        public DevExpress.Utils.AppearanceObject Appearance { get; private set; }
+    }
+
     public class GridOptionsView
     {
         public bool ColumnAutoWidth { get; set; }
@@ -506,6 +526,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event EventHandler FocusedRowChanged;
 
+        /// <summary>
+        /// Raised as a row is filled; a BackColor set in its Appearance paints the row.
+        /// </summary>
+        public event RowStyleEventHandler RowStyle;
+
         public GridColumnCollection Columns { get; private set; }
 
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
@@ -537,6 +562,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                     GridControl.SetFocusedRow(value);
                 }
             }
+        }
+
+        internal System.Drawing.Color GetRowBackColor(int rowHandle)
+        {
+            var args = new RowStyleEventArgs(rowHandle);
+            if (RowStyle != null)
+            {
+                RowStyle(this, args);
+            }
+            return args.Appearance.BackColor;
         }
 
         public object GetRow(int rowHandle)

@@ -118,6 +118,9 @@ namespace IS.DaldeNia.Tests
                     Assert.True(lost.IsLost);
                     Assert.Equal("РЕ", lost.Serie);
                 }
+                Find(register, "01.01.2024", "31.12.2025", "Реестров");
+                var grid = Ui.Descendants(Ui.Find<IS.DaldeNia.UI.Common.WinControls.DataGridControl>(register, "gcData")).OfType<DataGridView>().Single();
+                Assert.Equal(Options.IsLostVALTETRAColor, grid.Rows[0].DefaultCellStyle.BackColor);
 
                 var temporary = OpenRegister(main, "Реестр выданных временных удостоверений");
                 Find(temporary, "01.01.2025", "31.12.2025", "Реестров");

@@ -21,9 +21,7 @@ namespace IS.DaldeNia.DAL.Certificate
         /// </summary>
         private IQueryable<CertificateIssueView> Certificates(long personNumber, bool isCertificate)
         {
-            // Записи, изменённые в других сессиях, читаются заново; операции сессии остаются в ней.
-            foreach (var view in _context.Session.GetSessionImplementation().PersistenceContext.EntitiesByKey.Values.OfType<CertificateIssueView>().ToList())
-                _context.Session.Evict(view);
+            Evict<CertificateIssueView>();
             return _context.DbSet<CertificateIssueView>()
                 .Where(x => x.PersonNumber == personNumber && x.IsCertificate == isCertificate)
                 .OrderByDescending(x => x.DateIssued).ThenByDescending(x => x.Id);
@@ -201,8 +199,18 @@ namespace IS.DaldeNia.DAL.Certificate
                 .OrderBy(x => x.FullName).ThenBy(x => x.Id).ToList();
         }
 
+        /// <summary>
+        /// Записи, изменённые в других сессиях, читаются заново; операции сессии остаются в ней.
+        /// </summary>
+        private void Evict<T>()
+        {
+            foreach (var view in _context.Session.GetSessionImplementation().PersistenceContext.EntitiesByKey.Values.OfType<T>().ToList())
+                _context.Session.Evict(view);
+        }
+
         private IQueryable<RegisterCertificateView> Register(string name, string serNum, int? inspectorateCode)
         {
+            Evict<RegisterCertificateView>();
             IQueryable<RegisterCertificateView> query = _context.DbSet<RegisterCertificateView>();
             if (!string.IsNullOrWhiteSpace(name))
             {

@@ -14,10 +14,11 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
-        /// Временные разрешения инспекции, выданные за период (по дням включительно).
+        /// Временные разрешения инспекции, выданные за период (по дням включительно), прочитанные из базы заново.
         /// </summary>
         public List<TimeResolutionOperationView> GetRegister(DateTime startDate, DateTime endDate, long inspectorateId)
         {
+            Load();
             var start = startDate.Date;
             var end = endDate.Date.AddDays(1);
             return _context.DbSet<TimeResolutionOperationView>()

@@ -54,5 +54,14 @@ namespace IS.DaldeNia.Core.Data.View
         /// Последнее удостоверение этого вида у лица.
         /// </summary>
         public bool IsLast { get; set; }
+
+        /// <summary>
+        /// Бланк в списке утерянных, похищенных; срок удостоверения истёк.
+        /// </summary>
+        public bool IsLost { get; set; }
+
+        public bool IsStealing { get; set; }
+
+        public bool IsNotValid { get; set; }
     }
 }

@@ -227,6 +227,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.gvData.Name = "gvData";
             this.gvData.OptionsBehavior.Editable = false;
             this.gvData.OptionsView.ColumnAutoWidth = true;
+            this.gvData.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gv_RowStyle);
             // 
             // colDataFullName
             // 
@@ -519,6 +520,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.gvSearch.Name = "gvSearch";
             this.gvSearch.OptionsBehavior.Editable = false;
             this.gvSearch.OptionsView.ColumnAutoWidth = true;
+            this.gvSearch.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gv_RowStyle);
             // 
             // colSearchFullName
             // 

@@ -1,9 +1,13 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Certificate.ViewModels;
 using IS.DaldeNia.UI.Certificate.Views;
+using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Stealing.WinForms;
 
@@ -53,6 +57,14 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         public void SetDefaultCursor()
         {
             Cursor = Cursors.Default;
+        }
+
+        private void gv_RowStyle(object sender, RowStyleEventArgs e)
+        {
+            var row = (RegisterCertificateView)((GridView)sender).GetRow(e.RowHandle);
+            e.Appearance.BackColor = row.IsLost ? Options.IsLostVALTETRAColor
+                : row.IsStealing ? Options.IsStealingVALTETRAColor
+                : row.IsNotValid ? Options.IsNotValidVALTETRAColor : Color.Empty;
         }
 
         private void lueInspectorate_EditValueChanged(object sender, EventArgs e)
