@@ -437,14 +437,18 @@ namespace DevExpress.XtraLayout
                 Size textSize = TextSize.IsEmpty ? TextRenderer.MeasureText(Text ?? string.Empty, layoutControl.Font) : TextSize;
                 if (TextLocation == Locations.Top)
                 {
-                    SetBounds(_label, new Rectangle(inner.X, inner.Y, inner.Width, textSize.Height));
-                    int offset = textSize.Height + TextToControlDistance;
+                    // Mono draws no text in a caption lower than its line.
+                    int height = Math.Max(textSize.Height, _label.PreferredHeight);
+                    SetBounds(_label, new Rectangle(inner.X, inner.Y, inner.Width, height));
+                    int offset = height + TextToControlDistance;
                     controlBounds = new Rectangle(inner.X, inner.Y + offset, inner.Width, Math.Max(0, inner.Height - offset));
                 }
                 else
                 {
-                    SetBounds(_label, new Rectangle(inner.X, inner.Y, textSize.Width, Math.Min(inner.Height, Math.Max(textSize.Height, 20))));
-                    int offset = textSize.Width + TextToControlDistance;
+                    // The designer's text width is Windows' font; a wider one here widens the caption.
+                    int width = Math.Max(textSize.Width, _label.PreferredWidth);
+                    SetBounds(_label, new Rectangle(inner.X, inner.Y, width, Math.Min(inner.Height, Math.Max(textSize.Height, 20))));
+                    int offset = width + TextToControlDistance;
                     controlBounds = new Rectangle(inner.X + offset, inner.Y, Math.Max(0, inner.Width - offset), inner.Height);
                 }
                 _label.Visible = visible;
