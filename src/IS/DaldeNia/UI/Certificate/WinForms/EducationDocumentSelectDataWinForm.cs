@@ -2,7 +2,6 @@ using System;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Certificate.ViewModels;
-using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.WinForms;
 
@@ -11,10 +10,9 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
     /// <summary>
     /// Выбор документа об обучении лица: выбранный (или добавленный) документ передаётся в callback.
     /// </summary>
-    public partial class EducationDocumentSelectDataWinForm : AbstractDataWinForm<EducationDocument>, IExecutableDataForm<EducationDocument>
+    public partial class EducationDocumentSelectDataWinForm : AbstractSelectDataWinForm<EducationDocument>, IExecutableDataForm<EducationDocument>
     {
         private EducationDocumentDataViewModel _viewModel;
-        private Action<EducationDocument> _callback;
 
         public EducationDocumentSelectDataWinForm()
         {
@@ -29,30 +27,16 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         /// <param name="properties">Id лица.</param>
         public void Execute(DataFormExecuteType executeType, Action<EducationDocument> callback, params object[] properties)
         {
-            _callback = callback;
             _viewModel = new EducationDocumentDataViewModel(executeType, this, (long)properties[0], false, true);
             _viewModel.IsSelecting = true;
             _viewModel.ExecutionFinished += OnExecutionFinished;
             educationDocumentDataWinControl1.ViewModel = _viewModel;
-            MdiManager.Show(this);
+            ShowForSelect(callback);
         }
 
         public EducationDocumentDataViewModel GetDataViewModel()
         {
             return _viewModel;
-        }
-
-        private void OnExecutionFinished(EducationDocument item)
-        {
-            if (item == null)
-            {
-                return;
-            }
-            if (_callback != null)
-            {
-                _callback(item);
-            }
-            Close();
         }
 
         private void btnSelect_Click(object sender, EventArgs e)

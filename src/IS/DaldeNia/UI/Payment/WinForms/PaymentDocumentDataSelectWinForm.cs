@@ -1,7 +1,6 @@
 using System;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.UI.Payment.ViewModels.Payment;
@@ -11,10 +10,9 @@ namespace IS.DaldeNia.UI.Payment.WinForms
     /// <summary>
     /// Выбор платёжного документа лица: выбранный документ передаётся в callback.
     /// </summary>
-    public partial class PaymentDocumentDataSelectWinForm : AbstractDataWinForm<PersonPaymentView>, IExecutableDataForm<PersonPaymentView>
+    public partial class PaymentDocumentDataSelectWinForm : AbstractSelectDataWinForm<PersonPaymentView>, IExecutableDataForm<PersonPaymentView>
     {
         private PersonPaymentDataViewModel _viewModel;
-        private Action<PersonPaymentView> _callback;
 
         public PaymentDocumentDataSelectWinForm()
         {
@@ -24,25 +22,11 @@ namespace IS.DaldeNia.UI.Payment.WinForms
         /// <param name="properties">Id лица.</param>
         public void Execute(DataFormExecuteType executeType, Action<PersonPaymentView> callback, params object[] properties)
         {
-            _callback = callback;
             _viewModel = new PersonPaymentDataViewModel(executeType, this, (long)properties[0]);
             _viewModel.IsSelecting = true;
             _viewModel.ExecutionFinished += OnExecutionFinished;
             gcData.ViewModel = _viewModel;
-            MdiManager.Show(this);
-        }
-
-        private void OnExecutionFinished(PersonPaymentView item)
-        {
-            if (item == null)
-            {
-                return;
-            }
-            if (_callback != null)
-            {
-                _callback(item);
-            }
-            Close();
+            ShowForSelect(callback);
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
