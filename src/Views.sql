@@ -65,8 +65,7 @@ SELECT c.id, concat_ws(' ', p.surname, p.firstname, p.middlename) AS fullname, p
        NULL::varchar AS basisofissue, o.reasonissued, c.categories, concat_ws(' ', c.serie, lpad(c.number::text, 6, '0')) AS serienumber,
        o.operationdate, o.note, o.specialnotes, o.person_id, NULL::varchar AS submetteddoc, o.examprotocolnumber AS protokolnumber,
        o.operationtype_id, c.iscertificate, i.code AS inspectoratecode, o.enddate,
-       c.id = (SELECT l.id FROM certificateissueview l WHERE l.person_id = c.person_id AND l.iscertificate = c.iscertificate
-               ORDER BY l.dateissued DESC, l.id DESC LIMIT 1) AS islast,
+       row_number() OVER (PARTITION BY c.person_id, c.iscertificate ORDER BY c.dateissued DESC, c.id DESC) = 1 AS islast,
        EXISTS (SELECT 1 FROM stealingspecialdocument s WHERE s.serie = c.serie AND c.number BETWEEN s.startnumber AND s.endnumber AND s.islost) AS islost,
        EXISTS (SELECT 1 FROM stealingspecialdocument s WHERE s.serie = c.serie AND c.number BETWEEN s.startnumber AND s.endnumber AND NOT s.islost) AS isstealing,
        c.isinvalid AS isnotvalid
