@@ -188,6 +188,10 @@ INSERT INTO epgutempcertificateissuestatement (id, pguid, person_id, b, c, d, e,
 INSERT INTO epgutempeducationdocument (id, epgutempcertificateissuestatement_id, categories, qualifications) VALUES
     (1, 1, 'D', 'Машинист бульдозера');
 
+-- Петров's licence and temporary licence were issued on these statements: their forms show the statement button.
+UPDATE operation SET epgustatement_id = '2025-0001234567' WHERE id = 2;
+UPDATE operation SET epgustatement_id = '2025-0007654321' WHERE id = 3;
+
 -- An exam result: protocol 202500017 taken at the inspectorate (no institution, so the operation keeps its last
 -- five digits, "00017" -> "17"), and the examinee (Петров) with his education documents.
 INSERT INTO exam (id, protocolnumber, protocoldate, institution_id) VALUES

@@ -5,12 +5,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Consts.Certificate;
+using IS.DaldeNia.UI.Certificate.WinForms;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.Exam;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.AdministrativeViolation.WinForms;
-using IS.DaldeNia.UI.Common.ViewModels;
+using IS.DaldeNia.UI.Common.WinControls;
 using IS.DaldeNia.UI.EPGU.WinForms;
 using IS.DaldeNia.UI.Stealing.WinForms;
 using Xunit;
@@ -20,21 +20,6 @@ namespace IS.DaldeNia.Tests
     [Collection("Database")]
     public class EPGUStatementTests
     {
-        /// <summary>
-        /// Remembers how the statement form opened the certificate issue form (that form is not built yet).
-        /// </summary>
-        private class CertificateFormCall : IExecutableForm<CommonCertificateOperation>
-        {
-            public ExecuteType ExecuteType;
-            public object[] Properties;
-
-            public void Execute(ExecuteType executeType, CommonCertificateOperation item, Action<CommonCertificateOperation> callback = null, params object[] properties)
-            {
-                ExecuteType = executeType;
-                Properties = properties;
-            }
-        }
-
         private static PhysicalPerson Person(long number, string surname)
         {
             var person = new PhysicalPerson { Number = number, Surname = surname, Firstname = "Олег", Middlename = "Ильич", BirthDate = new DateTime(1987, 2, 3) };
@@ -130,19 +115,35 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
-        public void StatementFormOpensCertificateIssueViolationAndDeprivationForThePerson()
+        public void StatementFormIssuesTheCertificateAndOpensViolationAndDeprivationForThePerson()
         {
             var person = Person(860301, "Нарушенцев");
-            var statement = Saved(new EPGUCertificateIssueStatement { PguId = "PGU-860301", Person_Id = person.Id, C = true });
-            var certificateForm = new CertificateFormCall();
+            var statement = Saved(new EPGUCertificateIssueStatement
+            {
+                PguId = "PGU-860301", Person_Id = person.Id, C = true, IssueReason = "Первичное получение",
+                MedicalCertificateNumber = "М-8", MedicalCertificateIssued = "ЦРБ", MedicalCertificateIssueDate = DateTime.Today.AddMonths(-1),
+                EPGUEducationDocument = { new EPGUEducationDocument { EducationDocumentType = "Свидетельство", Number = "СВ-9", Categories = "C", Qualifications = "Тракторист" } }
+            });
             var form = new EPGUCertificateIssueStatementEditWinForm(
-                () => new AdministrativeViolationEditWinForm(), () => certificateForm, () => new GibddDeprivationEditWinForm());
+                () => new AdministrativeViolationEditWinForm(), () => new CommonCertificateIssueEditWinForm(), () => new GibddDeprivationEditWinForm());
             form.Execute(ExecuteType.Show, new EPGUCertificateIssueStatement { Id = statement.Id });
             try
             {
                 Ui.Find<SimpleButton>(form, "btnIssueCertificate").PerformClick();
-                Assert.Equal(ExecuteType.DEPRIVED_INFO, certificateForm.ExecuteType);
-                Assert.Equal(new object[] { person.Id, TypeCertificate.Certificate, 19L, false, statement.Id, true }, certificateForm.Properties);
+                var issue = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                var blank = Ui.Find<IssuedSpecialDocumentControl>(issue, "issuedSpecialDocumentControl1");
+                Ui.Find<SpecialDocumentSerieEdit>(blank, "teSerie").Text = "СВ";
+                Ui.Find<SpecialDocumentNumberEdit>(blank, "teNumber").Text = "860301";
+                Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(issue, "btnSave").PerformClick()));
+                using (var context = new UnitOfWork(false))
+                {
+                    var licence = context.DbSet<CertificateIssueOperation>().Single(x => x.Person_Id == person.Id);
+                    Assert.Equal("PGU-860301", licence.EPGUStatement_Id);
+                    Assert.True(licence.C);
+                    Assert.Equal("М-8", licence.MedicalCertificateNumber);
+                    Assert.Equal("СВ-9", licence.EducationDocumentCertificateIssueOperation.Single().EducationDocument.Number);
+                    Assert.Equal(person.Id, context.DbSet<EducationDocument>().Single(x => x.Number == "СВ-9").PhysicalPerson_Id);
+                }
 
                 Ui.Find<SimpleButton>(form, "btnAdministrativeViolation").PerformClick();
                 var violationCard = Ui.OpenedForm<AdministrativeViolationEditWinForm>();

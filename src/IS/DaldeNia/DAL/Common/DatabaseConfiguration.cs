@@ -105,6 +105,8 @@ namespace IS.DaldeNia.DAL.Common
                 map.Key(key => key.Column(owner.Name + "_Id"));
                 map.Cascade(Cascade.All | Cascade.DeleteOrphans);
             };
+            // Документ об обучении, составленный по заявлению или экзамену, сохраняется вместе с операцией.
+            mapper.Class<EducationDocumentCertificateIssueOperation>(map => map.ManyToOne(x => x.EducationDocument, m => m.Cascade(Cascade.Persist)));
             return mapper.CompileMappingFor(entities);
         }
 
