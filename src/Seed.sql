@@ -190,7 +190,7 @@ INSERT INTO epgutempeducationdocument (id, epgutempcertificateissuestatement_id,
 
 -- Петров's licence and temporary licence were issued on these statements: their forms show the statement button.
 UPDATE operation SET epgustatement_id = '2025-0001234567' WHERE id = 2;
-UPDATE operation SET epgustatement_id = '2025-0007654321' WHERE id = 3;
+UPDATE operation SET epgustatement_id = '2025-0007654321', startdate = operationdate WHERE id = 3;
 
 -- An exam result: protocol 202500017 taken at the inspectorate (no institution, so the operation keeps its last
 -- five digits, "00017" -> "17"), and the examinee (Петров) with his education documents.

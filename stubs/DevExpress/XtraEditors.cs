@@ -332,6 +332,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemComboBox _properties;
         private object _editValue;
         private bool _layoutReadOnly;
+        private bool _settingText;
         private bool _updating;
 
         public ComboBoxEdit()
@@ -366,6 +367,27 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>
+        /// Text set by the code (a binding) is taken even when the editor is read-only; only the
+        /// user's choice in the list is put back.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                _settingText = true;
+                try
+                {
+                    base.Text = value;
+                }
+                finally
+                {
+                    _settingText = false;
+                }
+            }
+        }
+
         private bool IsReadOnly
         {
             get { return _properties.ReadOnly || _layoutReadOnly; }
@@ -380,7 +402,7 @@ namespace DevExpress.XtraEditors
         {
             if (!_updating)
             {
-                if (IsReadOnly)
+                if (IsReadOnly && !_settingText)
                 {
                     ShowEditValue();
                     return;

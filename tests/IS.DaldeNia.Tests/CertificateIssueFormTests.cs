@@ -139,6 +139,57 @@ namespace IS.DaldeNia.Tests
                     Assert.Equal(new int?[] { 500001, 500002 }, context.DbSet<CertificateIssueView>()
                         .Where(x => x.Person_Id == person.Id && x.IsCertificate == false).OrderBy(x => x.Number).Select(x => x.Number).ToArray());
                 }
+
+                Ui.Click(Ui.Find<DevExpress.XtraBars.BarDockControl>(tempTab, "barDockControlArchive"), "Просмотр");
+                var archived = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Assert.Equal(DateTime.Today.ToString("dd.MM.yyyy"), Ui.Find<CurrentDateEdit>(archived, "dtActionFrom").Text);
+                Assert.Equal("Первичное получение", Ui.Find<DataComboBoxEdit>(archived, "cbIssueReason").Text);
+                archived.Close();
+            }
+        }
+
+        [Fact]
+        public void TickedBlankWithoutNumberIsRefusedAndAnOldMedicalDateIsWarnedOnce()
+        {
+            var person = NewPerson(9805, new DateTime(1991, 3, 4));
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                var form = Open(card, "Выдать удостоверение");
+                Fill(form, "СВ", 400005);
+                var blank = Ui.Find<IssuedSpecialDocumentControl>(form, "issuedSpecialDocumentControl1");
+                Ui.Find<CheckBox>(blank, "chkHasSpecialDocument").Checked = true;
+                Ui.Find<SpecialDocumentNumberEdit>(blank, "teNumber").Text = "";
+                var refused = Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(form, "btnSave").PerformClick());
+                Assert.Equal(new[] { "Не заполнены серия и номер выдаваемого бланка." }, refused);
+                Assert.False(form.IsDisposed);
+
+                Ui.Find<SpecialDocumentNumberEdit>(blank, "teNumber").Text = "400005";
+                var warned = Ui.Answering(DialogResult.OK, () =>
+                {
+                    Ui.Find<CurrentDateEdit>(form, "dtMedicalDate").EditValue = DateTime.Today.AddYears(-3);
+                    Ui.Find<Button>(form, "btnSave").PerformClick();
+                });
+                Assert.Equal(new[] { "Медицинская справка выдана более 24 месяцев назад." }, warned);
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyViewOfTheSeededLicenceShowsItsReasonAndClosesWithoutWarnings()
+        {
+            PersonView petrov;
+            using (var context = new UnitOfWork(false))
+            {
+                petrov = new PersonViewDAO(context).Find("Петров Иван").Single();
+            }
+            using (var card = new PersonCardWinForm(petrov, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                Ui.Click(Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab], "Просмотр", "Обновить");
+                var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Assert.Equal("Замена в связи с истечением срока", Ui.Find<DataComboBoxEdit>(form, "cbIssueReason").Text);
+                Assert.Empty(Ui.Answering(DialogResult.OK, form.Close));
             }
         }
 

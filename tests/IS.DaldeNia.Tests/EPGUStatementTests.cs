@@ -122,7 +122,7 @@ namespace IS.DaldeNia.Tests
             {
                 PguId = "PGU-860301", Person_Id = person.Id, C = true, IssueReason = "Первичное получение",
                 MedicalCertificateNumber = "М-8", MedicalCertificateIssued = "ЦРБ", MedicalCertificateIssueDate = DateTime.Today.AddMonths(-1),
-                EPGUEducationDocument = { new EPGUEducationDocument { EducationDocumentType = "Свидетельство", Number = "СВ-9", Categories = "C", Qualifications = "Тракторист" } }
+                EPGUEducationDocument = { new EPGUEducationDocument { EducationDocumentType = "Свидетельство", Number = "СВ-86", Categories = "C", Qualifications = "Тракторист" } }
             });
             var form = new EPGUCertificateIssueStatementEditWinForm(
                 () => new AdministrativeViolationEditWinForm(), () => new CommonCertificateIssueEditWinForm(), () => new GibddDeprivationEditWinForm());
@@ -141,8 +141,9 @@ namespace IS.DaldeNia.Tests
                     Assert.Equal("PGU-860301", licence.EPGUStatement_Id);
                     Assert.True(licence.C);
                     Assert.Equal("М-8", licence.MedicalCertificateNumber);
-                    Assert.Equal("СВ-9", licence.EducationDocumentCertificateIssueOperation.Single().EducationDocument.Number);
-                    Assert.Equal(person.Id, context.DbSet<EducationDocument>().Single(x => x.Number == "СВ-9").PhysicalPerson_Id);
+                    var document = licence.EducationDocumentCertificateIssueOperation.Single().EducationDocument;
+                    Assert.Equal("СВ-86", document.Number);
+                    Assert.Equal(person.Id, document.PhysicalPerson_Id);
                 }
 
                 Ui.Find<SimpleButton>(form, "btnAdministrativeViolation").PerformClick();

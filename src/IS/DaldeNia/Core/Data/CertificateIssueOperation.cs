@@ -20,21 +20,13 @@ namespace IS.DaldeNia.Core.Data
         public string SerieCertificateBefore
         {
             get { return _serieCertificateBefore; }
-            set
-            {
-                _serieCertificateBefore = value;
-                OnPropertyChanged("SerieCertificateBefore");
-            }
+            set { Set(ref _serieCertificateBefore, value, "SerieCertificateBefore"); }
         }
 
         public int? NumberCertificateBefore
         {
             get { return _numberCertificateBefore; }
-            set
-            {
-                _numberCertificateBefore = value;
-                OnPropertyChanged("NumberCertificateBefore");
-            }
+            set { Set(ref _numberCertificateBefore, value, "NumberCertificateBefore"); }
         }
 
         public string QualificationCertificateBefore { get; set; }

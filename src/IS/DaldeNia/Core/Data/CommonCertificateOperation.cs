@@ -38,11 +38,7 @@ namespace IS.DaldeNia.Core.Data
         public string SpecialNotes
         {
             get { return _specialNotes; }
-            set
-            {
-                _specialNotes = value;
-                OnPropertyChanged("SpecialNotes");
-            }
+            set { Set(ref _specialNotes, value, "SpecialNotes"); }
         }
 
         public string Note { get; set; }
@@ -54,11 +50,7 @@ namespace IS.DaldeNia.Core.Data
         public DateTime? MedicalCertificateIssueDate
         {
             get { return _medicalCertificateIssueDate; }
-            set
-            {
-                _medicalCertificateIssueDate = value;
-                OnPropertyChanged("MedicalCertificateIssueDate");
-            }
+            set { Set(ref _medicalCertificateIssueDate, value, "MedicalCertificateIssueDate"); }
         }
 
         public string ExamProtocolNumber { get; set; }
@@ -110,8 +102,16 @@ namespace IS.DaldeNia.Core.Data
 
         public ICollection<SubmittedDocument> SubmittedDocument { get; set; } = new List<SubmittedDocument>();
 
-        protected void OnPropertyChanged(string propertyName)
+        /// <summary>
+        /// Меняет поле и сообщает об изменении; привязка, записавшая то же значение, ничего не меняет.
+        /// </summary>
+        protected void Set<TValue>(ref TValue field, TValue value, string propertyName)
         {
+            if (Equals(field, value))
+            {
+                return;
+            }
+            field = value;
             if (PropertyChanged != null)
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));

@@ -401,7 +401,16 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             issuedSpecialDocumentControl1.Enabled = issuedSpecialDocumentControl2.Enabled = !_viewModel.IsReadOnly;
             editFormButtonsControl1.ViewModel = _viewModel;
             modelBindingSource.DataSource = _viewModel.Model;
-            _viewModel.Model.PropertyChanged += (sender, e) => memoEdit1.DataBindings[0].ReadValue();
+            _viewModel.Model.PropertyChanged += (sender, e) =>
+            {
+                foreach (Binding binding in BindingContext[modelBindingSource].Bindings)
+                {
+                    if (binding.BindingMemberInfo.BindingField == e.PropertyName)
+                    {
+                        binding.ReadValue();
+                    }
+                }
+            };
             // Index 1 is read without the guard used above, so every call must pass properties
             // with a TypeCertificate in the second slot.
             if ((TypeCertificate) properties[1] == TypeCertificate.Certificate)

@@ -62,7 +62,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         protected override bool IsValidate()
         {
-            if (_specialDocuments.Any(x => x.IsRequired && x.IsIncomplete))
+            if (_specialDocuments.Any(x => x.IsIncomplete))
             {
                 _view.ShowMessage("Не заполнены серия и номер выдаваемого бланка.", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return false;
