@@ -175,24 +175,6 @@ namespace IS.DaldeNia.Tests
             }
         }
 
-        [Fact]
-        public void ReadOnlyViewOfTheSeededLicenceShowsItsReasonAndClosesWithoutWarnings()
-        {
-            PersonView petrov;
-            using (var context = new UnitOfWork(false))
-            {
-                petrov = new PersonViewDAO(context).Find("Петров Иван").Single();
-            }
-            using (var card = new PersonCardWinForm(petrov, PersonOperationPage.RegisterCertificate))
-            {
-                card.Show();
-                Ui.Click(Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab], "Просмотр", "Обновить");
-                var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
-                Assert.Equal("Замена в связи с истечением срока", Ui.Find<DataComboBoxEdit>(form, "cbIssueReason").Text);
-                Assert.Empty(Ui.Answering(DialogResult.OK, form.Close));
-            }
-        }
-
         private static void Print(CommonCertificateIssueEditWinForm form, string handler, string expected)
         {
             var text = Sample.Printed(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
@@ -213,6 +195,7 @@ namespace IS.DaldeNia.Tests
                 card.Show();
                 Ui.Click(Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab], "Просмотр", "Обновить");
                 var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                Assert.Equal("Замена в связи с истечением срока", Ui.Find<DataComboBoxEdit>(form, "cbIssueReason").Text);
                 Print(form, "btnPrintDeclaration_ItemClick", "Петров Иван Сергеевич");
                 Print(form, "biPrintPersonCard_ItemClick", "ПЕТРОВ");
                 Print(form, "barButtonItem8_ItemClick", "200002");
@@ -222,7 +205,8 @@ namespace IS.DaldeNia.Tests
                 Print(form, "barButtonItem11_ItemClick", "Петров Иван Сергеевич");
                 Print(form, "barButtonItem12_ItemClick", "200002");
                 Print(form, "DeclarationDeprivation_ItemClick", "ПЕТРОВ");
-                Ui.Answering(DialogResult.OK, form.Close);
+                // Closing a read-only view writes nothing back: the old medical date is not warned of.
+                Assert.Empty(Ui.Answering(DialogResult.OK, form.Close));
             }
         }
 
