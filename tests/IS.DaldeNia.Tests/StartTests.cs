@@ -1,7 +1,11 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Certificate.WinForms;
+using IS.DaldeNia.UI.Common;
 using Xunit;
 
 namespace IS.DaldeNia.Tests
@@ -32,6 +36,35 @@ namespace IS.DaldeNia.Tests
             {
                 Assert.Equal(2, context.DbSet<Inspectorate>().Count());
                 Assert.Equal(2, context.DbSet<Inspector>().Count());
+            }
+        }
+
+        [Fact]
+        public void ErrorOfACommandIsShownAndTheCardStaysOpen()
+        {
+            PersonView person;
+            using (var context = new UnitOfWork(false))
+            {
+                person = context.DbSet<PersonView>().Single(x => x.Number == 123);
+            }
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                // The message loop hands an exception of a click to Application.OnThreadException.
+                var messages = Ui.Answering(DialogResult.OK, () =>
+                {
+                    try
+                    {
+                        Ui.Click(card, "Выдать удостоверение");
+                    }
+                    catch (InvalidOperationException ex)
+                    {
+                        Application.OnThreadException(ex);
+                    }
+                });
+
+                Assert.StartsWith("Ошибка при выполнении команды.", messages.Single());
+                Assert.False(card.IsDisposed);
             }
         }
     }
