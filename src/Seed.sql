@@ -141,6 +141,14 @@ INSERT INTO person (id, discriminator, number, surname, firstname, middlename, b
     (6, 'PhysicalPerson', 106, 'Морозов', 'Денис', 'Игоревич', '1996-10-14', 'г. Далдень', 'г. Далдень, ул. Садовая, д. 3',
         6, '4516 112233', 'ОВД г. Далдень', '2016-11-01');
 
+-- Морозов: two temporary permits, both expired.
+INSERT INTO operation (id, discriminator, operationtype_id, person_id, inspector_id, inspectorate_id, operationdate, enddate,
+                       seriecertificate, numbercertificate, ai, aii, aiii, aiv, b, c, d, e, f, reasonissued) VALUES
+    (103, 'TimeResolutionIssueOperation', 25, 6, 1, 1, '2023-03-01', '2023-05-01', 'ВР', 18, false, false, false, false, true, false, false, false, false, 'Первичное получение'),
+    (104, 'TimeResolutionIssueOperation', 25, 6, 1, 1, '2024-06-03', '2024-08-03', 'ВР', 19, false, false, false, false, true, true, false, false, false, 'Первичное получение');
+INSERT INTO specialdocument (id, number, specialdocumentblock_id) VALUES (108, 118, 101), (109, 119, 101);
+INSERT INTO operationspecialdocument (id, specialdocumenttype_id, specialdocument_id, operation_id) VALUES (108, 3, 108, 103), (109, 3, 109, 104);
+
 INSERT INTO subtype (id, name) VALUES
     (1, 'Удостоверение тракториста-машиниста (тракториста)'),
     (2, 'Временное удостоверение тракториста-машиниста (тракториста)');

@@ -231,6 +231,26 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void OfExpiredPermitsTheLastIsCurrentAndTheOtherIsShownFromTheArchive()
+        {
+            PersonView person;
+            using (var context = new UnitOfWork(false))
+            {
+                person = context.DbSet<PersonView>().Single(x => x.Number == 106);
+            }
+            using (var host = new Form())
+            {
+                var tab = Tab(host, person);
+                Assert.Equal("ВР 000019", Shown(tab, "teSerieNumber"));
+                Assert.Equal("ВР 000018", Ui.Rows<TimeResolutionOperationView>(tab).Single().SerieNumber);
+                Ui.Click(tab, "Просмотр");
+                var card = Ui.OpenedForm<TimeResolutionEditWinForm>();
+                Assert.Equal("000018", Ui.Find<TextEdit>(card, "teNumberCertificate").Text);
+                card.Close();
+            }
+        }
+
+        [Fact]
         public void ArchivedPermitIsShownCorrectedAndDeletedInAnInspectorateThatIsNotMain()
         {
             var person = Person(890601, "Архивов");

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
@@ -14,14 +13,13 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
-        /// Последнее из действующих временных разрешений лица, прочитанное из базы заново; null, если действующих нет.
+        /// Текущее временное разрешение лица: последнее выданное, прочитанное из базы заново; null, если разрешений нет.
         /// </summary>
         public TimeResolutionOperationView GetActiveCertificateView(long personNumber)
         {
             Load();
-            var today = DateTime.Today;
             return _context.DbSet<TimeResolutionOperationView>()
-                .Where(x => x.PersonNumber == personNumber && (x.EndDate == null || x.EndDate >= today))
+                .Where(x => x.PersonNumber == personNumber)
                 .OrderByDescending(x => x.DateIssued).ThenByDescending(x => x.Id)
                 .FirstOrDefault();
         }
