@@ -161,7 +161,7 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
-        public void TypedSpreadsheetOfTwoRowsIsImported()
+        public void TypedSpreadsheetIsImportedWithoutItsRowThatLacksTheName()
         {
             var path = Path.Combine(Path.GetTempPath(), "deprivations-" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (var workbook = new XLWorkbook())
@@ -183,13 +183,17 @@ namespace IS.DaldeNia.Tests
                 sheet.Cell(3, 3).SetValue("21.12.1982");
                 sheet.Cell(3, 6).SetValue("10.01.2026");
                 sheet.Cell(3, 9).SetValue("12.01.2026");
+                sheet.Cell(4, 3).Value = new DateTime(1979, 5, 5);
+                sheet.Cell(4, 4).Value = "5-802/2026";
                 workbook.SaveAs(path);
             }
             try
             {
                 WithList(list =>
                 {
-                    Assert.Equal(new[] { "Импортировано записей: 2" }, Import(list, path));
+                    Assert.Equal(new[] { "Импортировано записей: 2" + Environment.NewLine + "Пропущено записей без ФИО или даты рождения: 1" },
+                        Import(list, path));
+                    Assert.DoesNotContain(Rows(list), x => x.CourtOrderNumber == "5-802/2026");
                     var first = Stored("Импортов Лев Андреевич");
                     Assert.Equal(new DateTime(1975, 9, 3), first.BirthDate);
                     Assert.Equal("5-801/2026", first.CourtOrderNumber);

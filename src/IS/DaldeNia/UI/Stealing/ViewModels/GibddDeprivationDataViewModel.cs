@@ -88,7 +88,8 @@ namespace IS.DaldeNia.UI.Stealing.ViewModels
         }
 
         /// <summary>
-        /// Импорт документов из таблицы Excel: первая строка - заголовки столбцов списка.
+        /// Импорт документов из таблицы Excel: первая строка - заголовки столбцов списка; строки без ФИО
+        /// или даты рождения, которые карточка не сохранила бы, пропускаются.
         /// </summary>
         private void Import()
         {
@@ -121,10 +122,14 @@ namespace IS.DaldeNia.UI.Stealing.ViewModels
                 _view.ShowMessage("Файл не прочитан как таблица Excel: " + ex.Message, MessageBoxButton.OK, MessageBoxImage.Warning);
                 return;
             }
-            _context.Save(items.ToArray());
+            var stored = items.Where(GibddDeprivationEditViewModel.HasPerson).ToArray();
+            _context.Save(stored);
             Client.Load();
             RefreshCollection();
-            _view.ShowMessage("Импортировано записей: " + items.Count, MessageBoxButton.OK, MessageBoxImage.Information);
+            var skipped = items.Count - stored.Length;
+            _view.ShowMessage("Импортировано записей: " + stored.Length
+                + (skipped > 0 ? Environment.NewLine + "Пропущено записей без ФИО или даты рождения: " + skipped : ""),
+                MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
         private static DateTime? GetDate(IXLCell cell)

@@ -24,9 +24,14 @@ namespace IS.DaldeNia.UI.Stealing.ViewModels
         /// <summary>
         /// Лишение относится к лицу по ФИО и дате рождения, поэтому они обязательны.
         /// </summary>
+        public static bool HasPerson(GibddDeprivation item)
+        {
+            return !string.IsNullOrWhiteSpace(item.FIO) && item.BirthDate != null;
+        }
+
         protected override bool IsValidate()
         {
-            if (string.IsNullOrWhiteSpace(Model.FIO) || Model.BirthDate == null)
+            if (!HasPerson(Model))
             {
                 _view.ShowMessage("Укажите ФИО и дату рождения.", MessageBoxButton.OK, MessageBoxImage.Warning);
                 return false;
