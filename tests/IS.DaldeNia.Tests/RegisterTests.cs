@@ -132,6 +132,27 @@ namespace IS.DaldeNia.Tests
     
 
         [Fact]
+        public void PickingAnInspectorateOrAllOfThemListsThePeriodTheBoxesShow()
+        {
+            Certificate("Периодов", "Олег", 2, new DateTime(2023, 3, 3), 777013);
+            Certificate("Периодов", "Павел", 1, new DateTime(2022, 3, 3), 777014);
+            WithMainWindow(main =>
+            {
+                var register = OpenRegister(main, "Реестр выданных удостоверений");
+                Ui.Find<DateEdit>(register, "deStart").Text = "01.01.2023";
+                Ui.Find<DateEdit>(register, "deEnd").Text = "31.12.2023";
+                var inspectorate = Ui.Find<LookUpEdit>(register, "lueInspectorate");
+                inspectorate.SelectedIndex = inspectorate.FindStringExact("Инспекция гостехнадзора Северного района");
+                Assert.Equal(new[] { "Периодов Олег" }, Names(register).Where(x => x.StartsWith("Периодов")));
+
+                Ui.Find<DateEdit>(register, "deStart").Text = "01.01.2022";
+                Ui.Find<DateEdit>(register, "deEnd").Text = "31.12.2022";
+                Ui.Find<SimpleButton>(register, "btnAllInspectorate").PerformClick();
+                Assert.Equal(new[] { "Периодов Павел" }, Names(register).Where(x => x.StartsWith("Периодов")));
+            });
+        }
+
+        [Fact]
         public void IssuedCertificateRegisterPrintsItsRowsSearchesByCategoryAndPrintsNothingForAFilterThatMatchesNothing()
         {
             Certificate("Журналов", "Дмитрий", 1, new DateTime(2025, 3, 3), 777005);

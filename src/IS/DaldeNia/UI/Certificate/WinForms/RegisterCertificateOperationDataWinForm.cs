@@ -71,24 +71,34 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         {
             if (_viewModel != null && _viewModel.Inspectorate != lueInspectorate.EditValue)
             {
+                HandFilter();
                 _viewModel.Inspectorate = (Inspectorate)lueInspectorate.EditValue;
             }
         }
 
         private void btnAllInspectorate_Click(object sender, EventArgs e)
         {
+            HandFilter();
             _viewModel.AllInspectorateCommand.Execute(null);
             lueInspectorate.EditValue = null;
         }
 
         private void btnFind_Click(object sender, EventArgs e)
         {
+            HandFilter();
+            _viewModel.Refresh();
+        }
+
+        /// <summary>
+        /// Передаёт модели то, что показывают поля отбора основного списка.
+        /// </summary>
+        private void HandFilter()
+        {
             _viewModel.StartDate = (DateTime?)deStart.EditValue ?? _viewModel.StartDate;
             _viewModel.EndDate = (DateTime?)deEnd.EditValue ?? _viewModel.EndDate;
             _viewModel.Name = teName.Text;
             _viewModel.SerNum = teSerNum.Text;
             _viewModel.IsOnlyLastCertificate = ceOnlyLast.Checked;
-            _viewModel.Refresh();
         }
 
         private void btnFindSearch_Click(object sender, EventArgs e)
