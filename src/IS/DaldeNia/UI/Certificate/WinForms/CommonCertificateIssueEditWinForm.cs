@@ -401,6 +401,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             issuedSpecialDocumentControl1.Enabled = issuedSpecialDocumentControl2.Enabled = !_viewModel.IsReadOnly;
             editFormButtonsControl1.ViewModel = _viewModel;
             modelBindingSource.DataSource = _viewModel.Model;
+            // Mono's BindingSource does not pass the model's PropertyChanged on: the editors of the changed property re-read it.
             _viewModel.Model.PropertyChanged += (sender, e) =>
             {
                 foreach (Binding binding in BindingContext[modelBindingSource].Bindings)
