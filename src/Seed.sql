@@ -3,13 +3,19 @@
 INSERT INTO region (id, name, code) VALUES
     (1, 'Далдения', 14);
 
-INSERT INTO inspectorate (id, name, ismain, region_id, code) VALUES
-    (1, 'Инспекция гостехнадзора Далдении', true, 1, 1),
-    (2, 'Инспекция гостехнадзора Северного района', false, 1, 2);
+-- Print names: short (the blanks, «сдать в»), long (the permit, the person card, the exam protocol), accusative («В …»).
+INSERT INTO inspectorate (id, name, ismain, region_id, code, shortprintname, longprintname, accusativeprintname, address,
+                          bossname, initialbossname) VALUES
+    (1, 'Инспекция гостехнадзора Далдении', true, 1, 1, 'Гостехнадзор Далдении',
+        'Инспекция государственного технического надзора Далдении', 'Инспекцию гостехнадзора Далдении',
+        'г. Далдень, ул. Центральная, д. 1', 'Кравцов Николай Петрович', 'Кравцов Н. П.'),
+    (2, 'Инспекция гостехнадзора Северного района', false, 1, 2, 'Гостехнадзор Северного района',
+        'Инспекция государственного технического надзора Северного района', 'Инспекцию гостехнадзора Северного района',
+        'пос. Северный, ул. Мира, д. 10', 'Белова Ольга Ивановна', 'Белова О. И.');
 
-INSERT INTO inspector (id, fullname, inspectorate_id) VALUES
-    (1, 'Иванов Пётр Сергеевич', 1),
-    (2, 'Смирнова Анна Викторовна', 2);
+INSERT INTO inspector (id, fullname, post, inspectorate_id) VALUES
+    (1, 'Иванов Пётр Сергеевич', 'государственный инженер-инспектор', 1),
+    (2, 'Смирнова Анна Викторовна', 'государственный инженер-инспектор', 2);
 
 INSERT INTO inspectorright (inspector_id, objectname, code)
 SELECT i.id, o.name, c.code
@@ -54,13 +60,13 @@ INSERT INTO identitydocumenttype (id, name) VALUES
 INSERT INTO person (id, discriminator, number, surname, firstname, middlename, birthdate, birthplace, fulladdress,
                     identitydocumenttype_id, identitydocumentnumber, identitydocumentissued, identitydocumentissuedate) VALUES
     (1, 'PhysicalPerson', 101, 'Петров', 'Иван', 'Сергеевич', '1990-03-09', 'с. Кедровое', 'г. Далдень, ул. Лесная, д. 5',
-        6, '4512 345678', 'ОВД Далденя', '2010-04-01'),
+        6, '45 12 345678', 'ОВД Далденя', '2010-04-01'),
     (2, 'PhysicalPerson', 102, 'Соколов', 'Андрей', 'Викторович', '1985-07-14', 'г. Далдень', 'г. Далдень, ул. Речная, д. 12, кв. 3',
-        6, '4506 112233', 'ОВД Далденя', '2005-08-02'),
+        6, '45 06 112233', 'ОВД Далденя', '2005-08-02'),
     (3, 'PhysicalPerson', 103, 'Кузнецова', 'Мария', 'Олеговна', '1978-11-02', 'пос. Северный', 'Северный район, пос. Северный, ул. Мира, д. 1',
-        6, '4503 445566', 'ОВД Северного района', '2003-12-10'),
+        6, '45 03 445566', 'ОВД Северного района', '2003-12-10'),
     (4, 'PhysicalPerson', 104, 'Васильев', 'Олег', 'Николаевич', '1969-05-20', 'с. Кедровое', 'с. Кедровое, ул. Полевая, д. 7',
-        6, '4514 778899', 'ОВД Далденя', '2014-06-05'),
+        6, '45 14 778899', 'ОВД Далденя', '2014-06-05'),
     (5, 'PhysicalPerson', 105, 'Федоров', 'Артём', 'Дмитриевич', '2013-08-19', 'г. Далдень', 'г. Далдень, ул. Лесная, д. 9',
         3, 'II-ДН 654321', 'Отдел ЗАГС г. Далдень', '2013-08-30');
 
@@ -139,7 +145,7 @@ INSERT INTO regionoption (id, number, name, valuedata) VALUES
 INSERT INTO person (id, discriminator, number, surname, firstname, middlename, birthdate, birthplace, fulladdress,
                     identitydocumenttype_id, identitydocumentnumber, identitydocumentissued, identitydocumentissuedate) VALUES
     (6, 'PhysicalPerson', 106, 'Морозов', 'Денис', 'Игоревич', '1996-10-14', 'г. Далдень', 'г. Далдень, ул. Садовая, д. 3',
-        6, '4516 112233', 'ОВД г. Далдень', '2016-11-01');
+        6, '45 16 112233', 'ОВД г. Далдень', '2016-11-01');
 
 INSERT INTO subtype (id, name) VALUES
     (1, 'Удостоверение тракториста-машиниста (тракториста)'),
@@ -210,11 +216,11 @@ INSERT INTO examineeeducationdocument (id, examinee_id, institution_id, institut
 INSERT INTO person (id, discriminator, number, surname, firstname, middlename, birthdate, birthplace, fulladdress,
                     identitydocumenttype_id, identitydocumentnumber, identitydocumentissued, identitydocumentissuedate) VALUES
     (21, 'PhysicalPerson', 121, 'Григорьев', 'Павел', 'Андреевич', '1982-04-17', 'г. Далдень', 'г. Далдень, ул. Заречная, д. 4',
-        6, '4508 556677', 'ОВД Далденя', '2008-05-20'),
+        6, '45 08 556677', 'ОВД Далденя', '2008-05-20'),
     (22, 'PhysicalPerson', 122, 'Никитин', 'Сергей', 'Юрьевич', '1988-09-30', 'с. Кедровое', 'с. Кедровое, ул. Лесная, д. 2',
-        6, '4511 998877', 'ОВД Далденя', '2011-10-12'),
+        6, '45 11 998877', 'ОВД Далденя', '2011-10-12'),
     (23, 'PhysicalPerson', 123, 'Орлов', 'Виктор', 'Ильич', NULL, NULL, 'г. Далдень, ул. Садовая, д. 8',
-        6, '4502 334455', 'ОВД Далденя', '2002-03-14');
+        6, '45 02 334455', 'ОВД Далденя', '2002-03-14');
 
 INSERT INTO operation (id, discriminator, person_id, inspector_id, inspectorate_id, operationtype_id, operationdate, enddate,
                        certificateserie, certificatenumber, reasonissued, specialnotes, ai, aii, aiii, aiv, b, c, d, e, f) VALUES
@@ -231,6 +237,41 @@ INSERT INTO usmtcommoncertificateoperation (id, surname, firstname, middlename, 
 INSERT INTO usmtinformationmessage (id, objectid, objecttype_id, message) VALUES
     (1, 1, 10, 'Удостоверение СА 345678 (B, C) выдано 15.07.2021 гостехнадзором Республики Саха (Якутия), действительно до 15.07.2031'),
     (2, 2, 10, 'Удостоверение КК 120034 (C, D) выдано 04.03.2019 гостехнадзором Красноярского края, действительно до 04.03.2029');
+
+-- What the prints read: the address parts (a certificate prints region, district and city, or the whole address),
+-- the exam protocols of the licences issued by exam, the conclusions, Петров's education document and submitted
+-- documents with his replaced licence, the start of his temporary licence.
+UPDATE person p SET region_id = 1, regiondistrict = a.district, city = a.city, village = a.village, street = a.street,
+    housenumber = a.house, apartmentnumber = a.flat
+FROM (VALUES (1, 'Далденский район', 'г. Далдень', NULL, 'ул. Лесная', '5', NULL),
+             (2, 'Далденский район', 'г. Далдень', NULL, 'ул. Речная', '12', '3'),
+             (3, 'Северный район', NULL, 'пос. Северный', 'ул. Мира', '1', NULL),
+             (4, 'Далденский район', NULL, 'с. Кедровое', 'ул. Полевая', '7', NULL),
+             (5, 'Далденский район', 'г. Далдень', NULL, 'ул. Лесная', '9', NULL),
+             (6, 'Далденский район', 'г. Далдень', NULL, 'ул. Садовая', '3', NULL),
+             (21, 'Далденский район', 'г. Далдень', NULL, 'ул. Заречная', '4', NULL),
+             (22, 'Далденский район', NULL, 'с. Кедровое', 'ул. Лесная', '2', NULL),
+             (23, 'Далденский район', 'г. Далдень', NULL, 'ул. Садовая', '8', NULL)) a (id, district, city, village, street, house, flat)
+WHERE p.id = a.id;
+
+UPDATE operation o SET examprotocolnumber = e.number, examprotocoldate = e.date::timestamp
+FROM (VALUES (1, '7', '2014-05-06'), (4, '31', '2018-09-14'), (5, '9', '2019-03-28'),
+             (21, '14', '2020-05-27'), (22, '22', '2021-08-10'), (23, '11', '2019-04-05')) e (id, number, date)
+WHERE o.id = e.id;
+
+UPDATE operation SET certificatefinally = CASE operationtype_id
+    WHEN 17 THEN 'заменить удостоверение п. 38 «Правил допуска к управлению самоходными машинами…»'
+    WHEN 18 THEN 'Выдать удостоверение'
+    ELSE 'выдать удостоверение п.37 «Правил допуска к управлению самоходными машинами…»' END
+WHERE discriminator <> 'TimeResolutionIssueOperation';
+
+UPDATE operation SET startdate = operationdate WHERE id = 3;
+
+INSERT INTO educationdocumentcertificateissueoperation (id, educationdocument_id, operation_id) VALUES (1, 1, 1), (2, 1, 2);
+
+INSERT INTO submitteddocument (id, submitteddocumenttype_id, number, issued, issuedate, operation_id) VALUES
+    (1, 1, '45 12 345678', 'ОВД Далденя', '2010-04-01', 2),
+    (2, 5, '000123', 'Сбербанк', '2024-05-06', 2);
 
 -- Identity sequences continue after the ids given above.
 DO $$

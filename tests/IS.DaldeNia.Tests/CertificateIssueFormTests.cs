@@ -142,37 +142,59 @@ namespace IS.DaldeNia.Tests
             }
         }
 
-        private static void Print(CommonCertificateIssueEditWinForm form, string handler, string expected)
+        private static void Print(CommonCertificateIssueEditWinForm form, string handler, params string[] expected)
         {
             var text = Sample.Printed(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { null, null }));
-            Assert.Contains(expected.ToUpper(), text.ToUpper());
+            foreach (var field in expected)
+            {
+                Assert.Contains(field.ToUpper(), text.ToUpper());
+            }
+        }
+
+        /// <summary>
+        /// Opens the seeded licence of the person from the tab of his card, as the user does, and prints from it.
+        /// </summary>
+        private static void PrintSeeded(string name, string tab, Action<CommonCertificateIssueEditWinForm> print)
+        {
+            PersonView person;
+            using (var context = new UnitOfWork(false))
+            {
+                person = new PersonViewDAO(context).Find(name).Single();
+            }
+            using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+            {
+                card.Show();
+                Ui.Click(Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[tab], "Просмотр", "Обновить");
+                var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                print(form);
+                Ui.Answering(DialogResult.OK, form.Close);
+            }
         }
 
         [Fact]
         public void EveryPrintItemOfTheSavedCertificateProducesItsDocument()
         {
-            PersonView petrov;
-            using (var context = new UnitOfWork(false))
+            PrintSeeded("Петров Иван", PersonCardWinForm.CertificateTab, form =>
             {
-                petrov = new PersonViewDAO(context).Find("Петров Иван").Single();
-            }
-            using (var card = new PersonCardWinForm(petrov, PersonOperationPage.RegisterCertificate))
-            {
-                card.Show();
-                Ui.Click(Ui.Find<DevExpress.XtraTab.XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab], "Просмотр", "Обновить");
-                var form = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
-                Print(form, "btnPrintDeclaration_ItemClick", "Петров Иван Сергеевич");
-                Print(form, "biPrintPersonCard_ItemClick", "ПЕТРОВ");
+                Print(form, "biPrintCertificate_ItemClick", "4. Место жительства: Далдения,Далденский", "5. Выдано: Гостехнадзор Далдении");
+                Print(form, "btnPrintDeclaration_ItemClick", "Петров Иван Сергеевич", "Паспорт: серия 45 12 № 345678");
+                Print(form, "biPrintPersonCard_ItemClick", "ПЕТРОВ", "| Инспекция государственного технического надзора Далдении |");
                 Print(form, "barButtonItem8_ItemClick", "200002");
                 Print(form, "biPrintFinal_ItemClick", "200002");
-                Print(form, "barPrintStatementSecond_ItemClick", "000123");
-                Print(form, "barPrintStatementBelgorod_ItemClick", "Петров Иван Сергеевич");
-                Print(form, "barButtonItem11_ItemClick", "Петров Иван Сергеевич");
-                Print(form, "barButtonItem12_ItemClick", "200002");
-                Print(form, "DeclarationDeprivation_ItemClick", "ПЕТРОВ");
-                Ui.Answering(DialogResult.OK, form.Close);
-            }
+                Print(form, "barPrintStatementSecond_ItemClick", "000123", "В Инспекцию гостехнадзора Далдении");
+                Print(form, "barPrintStatementBelgorod_ItemClick", "Петров Иван Сергеевич", "принял: государственный инженер-инспектор Иванов");
+                Print(form, "barButtonItem11_ItemClick", "Петров Иван Сергеевич", "Док. об обуч.:СВ 0012345");
+                Print(form, "barButtonItem12_ItemClick", "200002", "Гостехнадзор Далдении");
+                Print(form, "DeclarationDeprivation_ItemClick", "ПЕТРОВ", "Ответ направить: г. Далдень, ул. Центральная, д. 1");
+            });
+            PrintSeeded("Петров Иван", PersonCardWinForm.TempCertificateTab,
+                form => Print(form, "biPrintCertificate_ItemClick", "Действует с: 01.02.2025"));
+            PrintSeeded("Соколов Андрей", PersonCardWinForm.CertificateTab, form =>
+            {
+                Print(form, "barButtonItem9_ItemClick", "сдать в Гостехнадзор Далдении");
+                Print(form, "barButtonItem10_ItemClick", "В Гостехнадзор Далдении");
+            });
         }
 
         [Fact]

@@ -64,6 +64,7 @@ namespace IS.DaldeNia.Tests
             Assert.Contains("9101\tПетров Иван Сергеевич\t09.03.1990", text);
             Assert.Contains("B, C", text);
             Assert.Contains("Иванов Пётр Сергеевич", text);
+            Assert.Contains("Экзаменационная комиссия:\t\tИнспекция государственного технического надзора Далдении", text);
         }
 
         [Fact]

@@ -163,7 +163,7 @@ namespace IS.DaldeNia.Tests
                 var hint = Find<LabelControl>(card, "lblUsmt");
                 Assert.True(hint.Visible);
                 Assert.Equal("По лицу найдено удостоверение в реестре ФГИС УСМТ удостоверений, выданных в других регионах." + Environment.NewLine
-                    + "Найдено по номеру паспорта 4516 112233", hint.Text);
+                    + "Найдено по номеру паспорта 45 16 112233", hint.Text);
                 Click(Find<LinkLabel>(card, "linkUsmt"));
                 using (var message = Ui.OpenedForm<RecordShowWinForm<USMTInformationMessage, USMTInformationMessageDAO>>())
                 {

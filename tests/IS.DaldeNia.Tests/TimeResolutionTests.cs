@@ -208,6 +208,7 @@ namespace IS.DaldeNia.Tests
 
                 Assert.Contains("Печаткин", permit);
                 Assert.Contains("000045", permit);
+                Assert.Contains("Выдано: Инспекция государственного технического надзора Далдении", permit);
                 Assert.Contains("3. Временное разрешение:\n   серия ТР № 000045", final);
                 card.Close();
             }
