@@ -22,7 +22,7 @@ namespace IS.DaldeNia.Tests
     [Collection("Database")]
     public class CertificateIssueFormTests
     {
-        private static PersonView NewPerson(long number, DateTime birthDate)
+        internal static PersonView NewPerson(long number, DateTime birthDate)
         {
             using (var context = new UnitOfWork())
             {
@@ -36,7 +36,7 @@ namespace IS.DaldeNia.Tests
             }
         }
 
-        private static void Fill(CommonCertificateIssueEditWinForm form, string serie, int number)
+        internal static void Fill(CommonCertificateIssueEditWinForm form, string serie, int number)
         {
             Ui.Find<CheckEdit>(form, "cbB").Checked = true;
             Ui.Find<DataComboBoxEdit>(form, "cbIssueReason").Text = "Первичное получение";
@@ -48,13 +48,13 @@ namespace IS.DaldeNia.Tests
             Ui.Find<SpecialDocumentNumberEdit>(blank, "teNumber").Text = number.ToString();
         }
 
-        private static CommonCertificateIssueEditWinForm Open(PersonCardWinForm card, string command)
+        internal static CommonCertificateIssueEditWinForm Open(PersonCardWinForm card, string command)
         {
             Ui.Click(card, command);
             return Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
         }
 
-        private static void Save(CommonCertificateIssueEditWinForm form)
+        internal static void Save(CommonCertificateIssueEditWinForm form)
         {
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(form, "btnSave").PerformClick()));
         }
@@ -175,7 +175,7 @@ namespace IS.DaldeNia.Tests
             }
         }
 
-        private static void Print(CommonCertificateIssueEditWinForm form, string handler, params string[] expected)
+        internal static void Print(CommonCertificateIssueEditWinForm form, string handler, params string[] expected)
         {
             var text = Sample.Printed(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { null, null }));

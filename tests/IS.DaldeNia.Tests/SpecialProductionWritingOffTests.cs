@@ -2,10 +2,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.View;
 using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Certificate.WinForms;
+using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.SpecialDocument.WinForms;
 using Xunit;
 
@@ -15,45 +18,65 @@ namespace IS.DaldeNia.Tests
     public class SpecialProductionWritingOffTests
     {
         /// <summary>
-        /// Opens the write-off form for the operation as the certificate form's GetWriteOffForm is used,
-        /// types the blank and saves; returns the form and what its callback got.
+        /// Opens the write-off form from the licence's card, types the blank and saves; returns the messages shown.
         /// </summary>
-        private static Tuple<SpecialProductionWritingOffForm, SurrenderedGrz> WriteOff(long operationId, string serie, string number)
+        private static string[] WriteOff(CommonCertificateIssueEditWinForm licence, string serie, string number)
         {
-            SurrenderedGrz written = null;
-            var form = new SpecialProductionWritingOffForm();
-            form.Execute(ExecuteType.Create, null, x => written = x, operationId);
+            Ui.Click(licence, "Списать бланк");
+            var form = Ui.OpenedForm<SpecialProductionWritingOffForm>();
             Assert.Equal(DateTime.Today.ToString("dd.MM.yyyy"), Ui.Find<TextEdit>(form, "deSurrenderDate").Text);
             Ui.Find<TextEdit>(form, "teSerie").Text = serie;
             Ui.Find<TextEdit>(form, "teNumber").Text = number;
-            Ui.Find<Button>(form, "btnSave").PerformClick();
-            return Tuple.Create(form, written);
+            var messages = Ui.Answering(DialogResult.OK, () => Ui.Find<Button>(form, "btnSave").PerformClick()).ToArray();
+            Assert.Equal(messages.Length > 0, !form.IsDisposed);
+            form.Close();
+            return messages;
         }
 
         [Fact]
-        public void WrittenOffBlankIsStoredWithTheOperationOnce()
+        public void BlankWrittenOffFromTheSavedLicenceIsStoredOnceAndItsArchiveIsNotDeleted()
         {
-            var first = WriteOff(4, "ЖЖ", "777001");
-
-            Assert.True(first.Item1.IsDisposed);
-            using (var context = new UnitOfWork(false))
+            var person = CertificateIssueFormTests.NewPerson(409821, new DateTime(1991, 2, 3));
+            try
             {
-                var stored = context.DbSet<SurrenderedGrz>().Single(x => x.Serie == "ЖЖ" && x.Number == 777001);
-                Assert.Equal(first.Item2.Id, stored.Id);
-                Assert.Equal(4L, stored.Operation_Id);
-                Assert.Equal(Current.Inspectorate_Id, stored.Inspectorate_Id);
-                Assert.Equal(DateTime.Today, stored.SurrenderDate);
+                using (var context = new UnitOfWork())
+                {
+                    Current.Set(context.DbSet<Inspector>().Single(x => x.Id == 2));
+                }
+                using (var card = new PersonCardWinForm(person, PersonOperationPage.RegisterCertificate))
+                {
+                    card.Show();
+                    var issue = CertificateIssueFormTests.Open(card, "Выдать удостоверение");
+                    CertificateIssueFormTests.Fill(issue, "СВ", 409821);
+                    CertificateIssueFormTests.Save(issue);
+                    var replace = CertificateIssueFormTests.Open(card, "Замена удостоверения");
+                    CertificateIssueFormTests.Fill(replace, "СВ", 409822);
+                    CertificateIssueFormTests.Save(replace);
+                    var tab = Ui.Find<XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab];
+                    Ui.Click(tab, "Просмотр", "Обновить");
+                    var licence = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
+                    Assert.Empty(WriteOff(licence, "ЖЖ", "777001"));
+                    Assert.Equal(new[] { "Бланк ЖЖ 777001 уже списан." }, WriteOff(licence, "ЖЖ", "777001"));
+                    licence.Close();
+
+                    var messages = Ui.Answering(DialogResult.Yes, () => Ui.Click(tab, "Удалить временное разрешение из архива"));
+                    Assert.Equal(new[] { "Вы действительно хотите удалить архивную запись?", "Бланки операции списаны, вернуть их в остаток нельзя." }, messages);
+                    using (var context = new UnitOfWork(false))
+                    {
+                        var active = context.DbSet<CertificateIssueView>().Single(x => x.Person_Id == person.Id && x.Number == 409822);
+                        var stored = context.DbSet<SurrenderedGrz>().Single(x => x.Serie == "ЖЖ" && x.Number == 777001);
+                        Assert.Equal(active.Id, stored.Operation_Id);
+                        Assert.Equal(2L, stored.Inspectorate_Id);
+                        Assert.Equal(2, context.DbSet<CertificateIssueView>().Count(x => x.Person_Id == person.Id));
+                    }
+                }
             }
-
-            Tuple<SpecialProductionWritingOffForm, SurrenderedGrz> second = null;
-            var messages = Ui.Answering(DialogResult.OK, () => second = WriteOff(5, "ЖЖ", "777001"));
-            Assert.Equal(new[] { "Бланк ЖЖ 777001 уже списан." }, messages);
-            Assert.False(second.Item1.IsDisposed);
-            Assert.Null(second.Item2);
-            second.Item1.Close();
-            using (var context = new UnitOfWork(false))
+            finally
             {
-                Assert.Equal(1, context.DbSet<SurrenderedGrz>().Count(x => x.Serie == "ЖЖ" && x.Number == 777001));
+                using (var context = new UnitOfWork())
+                {
+                    Current.Set(context.DbSet<Inspector>().Single(x => x.Id == 1));
+                }
             }
         }
     }

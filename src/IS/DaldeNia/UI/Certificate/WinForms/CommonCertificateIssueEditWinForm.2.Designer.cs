@@ -297,6 +297,59 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.barButtonItem12.Id = 28;
             this.barButtonItem12.Name = "barButtonItem12";
             this.barButtonItem12.ItemClick += new ItemClickEventHandler(barButtonItem12_ItemClick);
+
+            // biAddPaymentDocument
+            this.biAddPaymentDocument.Caption = "Новый платёжный документ";
+            this.biAddPaymentDocument.Id = 30;
+            this.biAddPaymentDocument.Name = "biAddPaymentDocument";
+            this.biAddPaymentDocument.ItemClick += new ItemClickEventHandler(biAddPaymentDocument_ItemClick);
+
+            // biSelectPaymentDocument
+            this.biSelectPaymentDocument.Caption = "Выбрать платёжный документ";
+            this.biSelectPaymentDocument.Id = 31;
+            this.biSelectPaymentDocument.Name = "biSelectPaymentDocument";
+            this.biSelectPaymentDocument.ItemClick += new ItemClickEventHandler(biSelectPaymentDocument_ItemClick);
+
+            // biSelectCharge
+            this.biSelectCharge.Caption = "Выбрать начисление ГИС ГМП";
+            this.biSelectCharge.Id = 32;
+            this.biSelectCharge.Name = "biSelectCharge";
+            this.biSelectCharge.ItemClick += new ItemClickEventHandler(biSelectCharge_ItemClick);
+
+            // biShowPaidActions
+            this.biShowPaidActions.Caption = "Платные действия";
+            this.biShowPaidActions.Id = 33;
+            this.biShowPaidActions.Name = "biShowPaidActions";
+            this.biShowPaidActions.ItemClick += new ItemClickEventHandler(biShowPaidActions_ItemClick);
+
+            // biWriteOff
+            this.biWriteOff.Caption = "Списать бланк";
+            this.biWriteOff.Id = 34;
+            this.biWriteOff.Name = "biWriteOff";
+            this.biWriteOff.ItemClick += new ItemClickEventHandler(biWriteOff_ItemClick);
+
+            // biPayment
+            this.biPayment.Caption = "Оплата";
+            this.biPayment.Id = 29;
+            this.biPayment.LinksPersistInfo.AddRange(new LinkPersistInfo[] {
+            new LinkPersistInfo(this.biAddPaymentDocument),
+            new LinkPersistInfo(this.biSelectPaymentDocument),
+            new LinkPersistInfo(this.biSelectCharge),
+            new LinkPersistInfo(this.biShowPaidActions),
+            new LinkPersistInfo(this.biWriteOff)});
+            this.biPayment.Name = "biPayment";
+
+            // barPayment
+            this.barPayment.BarName = "Оплата";
+            this.barPayment.DockStyle = BarDockStyle.Top;
+            this.barPayment.LinksPersistInfo.AddRange(new LinkPersistInfo[] {
+            new LinkPersistInfo(this.biPayment)});
+            this.barPayment.Text = "Оплата";
+            this.barManager1.Items.AddRange(new BarItem[] {
+            this.biPayment, this.biAddPaymentDocument, this.biSelectPaymentDocument, this.biSelectCharge, this.biShowPaidActions, this.biWriteOff});
+            this.barManager1.Bars.AddRange(new Bar[] {
+            this.barPayment});
+            this.barManager1.MaxItemId = 35;
             // 
             // cbCertificateFinally
             // 

@@ -69,6 +69,31 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             _viewModel.PrintCertificate();
         }
 
+        private void biAddPaymentDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            _viewModel.AddPaymentDocument();
+        }
+
+        private void biSelectPaymentDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            _viewModel.SelectPaymentDocument();
+        }
+
+        private void biSelectCharge_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            _viewModel.SelectCharge();
+        }
+
+        private void biShowPaidActions_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            _viewModel.ShowPaidActions();
+        }
+
+        private void biWriteOff_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            _viewModel.WriteOff();
+        }
+
         /// <summary>
         /// Each category box mirrors the view model, which owns the category state. The handler
         /// writes the view model's value back, so a user click is undone. Setting Checked to that

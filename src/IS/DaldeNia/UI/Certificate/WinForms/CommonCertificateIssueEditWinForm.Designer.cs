@@ -96,6 +96,13 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
+            this.barPayment = new DevExpress.XtraBars.Bar();
+            this.biPayment = new DevExpress.XtraBars.BarSubItem();
+            this.biAddPaymentDocument = new DevExpress.XtraBars.BarButtonItem();
+            this.biSelectPaymentDocument = new DevExpress.XtraBars.BarButtonItem();
+            this.biSelectCharge = new DevExpress.XtraBars.BarButtonItem();
+            this.biShowPaidActions = new DevExpress.XtraBars.BarButtonItem();
+            this.biWriteOff = new DevExpress.XtraBars.BarButtonItem();
             this.cbCertificateFinally = new DevExpress.XtraEditors.LookUpEdit();
             this.CertificateFinallyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();

@@ -223,6 +223,13 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         private LayoutControlItem layoutControlItem52;
         private BarButtonItem barButtonItem11;
         private BarButtonItem barButtonItem12;
+        private Bar barPayment;
+        private BarSubItem biPayment;
+        private BarButtonItem biAddPaymentDocument;
+        private BarButtonItem biSelectPaymentDocument;
+        private BarButtonItem biSelectCharge;
+        private BarButtonItem biShowPaidActions;
+        private BarButtonItem biWriteOff;
         private MemoEdit meNationalRequisites;
         private LayoutControlItem layoutControlItem53;
         private ImageControl imageControl2;
@@ -381,13 +388,14 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             _viewModel.OperationDateEdit = _viewModel.Model.OperationDate;
             // The initial state is set here because the handler below reacts only to later
             // AllowPrint changes.
-            biPrintCertificate.Enabled = _viewModel.AllowPrint;
+            biPrintCertificate.Enabled = biWriteOff.Enabled = _viewModel.AllowPrint;
+            biAddPaymentDocument.Enabled = biSelectPaymentDocument.Enabled = biSelectCharge.Enabled = biShowPaidActions.Enabled = !_viewModel.IsReadOnly;
             _viewModel.PropertyChanged +=
                 (sender, e) =>
                 {
                     if (e.PropertyName == "AllowPrint")
                     {
-                        biPrintCertificate.Enabled = _viewModel.AllowPrint;
+                        biPrintCertificate.Enabled = biWriteOff.Enabled = _viewModel.AllowPrint;
                     }
                 };
             

@@ -1,14 +1,19 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.DAL.Payment;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
+using IS.DaldeNia.UI.Common.Views;
+using IS.DaldeNia.UI.SpecialDocument.ViewModels;
 
 namespace IS.DaldeNia.UI.Common.ViewModels
 {
+    using Payment = IS.DaldeNia.Platform.Core.Data.Payment;
     using SpecialDocument = IS.DaldeNia.Platform.Core.Data.SpecialDocument;
 
     /// <summary>
@@ -20,6 +25,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         where TView : IEditView
     {
         private readonly List<SpecialDocumentViewModel> _specialDocuments = new List<SpecialDocumentViewModel>();
+        private GISGMPCharge _charge;
 
         protected AbstractOperationEditViewModel(ExecuteType executeType, T item, TView view)
             : base(executeType, item, view)
@@ -38,6 +44,57 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public long PersonNumber { get; set; }
 
         public RangeListCollectionView PaidActionCollection { get; private set; }
+
+        private IEditOperationView OperationView
+        {
+            get { return (IEditOperationView)_view; }
+        }
+
+        public void AddPaymentDocument()
+        {
+            OperationView.AddPaymentDocumentForm.Execute(ExecuteType.Add, null, Pay, Model.Person_Id.Value);
+        }
+
+        public void SelectPaymentDocument()
+        {
+            OperationView.PaymentDocumentDataSelectForm.Execute(DataFormExecuteType.NewDocument, Pay, Model.Person_Id.Value);
+        }
+
+        /// <summary>
+        /// Выбранное начисление ГИС ГМП привязывается к операции при её сохранении.
+        /// </summary>
+        public void SelectCharge()
+        {
+            OperationView.SelectedChargeDataForm.Execute(DataFormExecuteType.NewDocument,
+                x => _charge = _context.DbSet<GISGMPCharge>().Single(c => c.Id == x.Id), Model.Person_Id.Value);
+        }
+
+        public void ShowPaidActions()
+        {
+            OperationView.ShowPaidActionsForm.Execute(DataFormExecuteType.View, null, Model.PaidAction);
+        }
+
+        public void WriteOff()
+        {
+            ((ISpecialProductionWriteOffable)_view).GetWriteOffForm().Execute(ExecuteType.Create, null, null, Model.Id);
+        }
+
+        /// <summary>
+        /// Остаток платёжного документа зачитывается в платное действие операции; у операции без него
+        /// создаётся действие её вида: 2 - выдача временного удостоверения, 1 - выдача удостоверения.
+        /// </summary>
+        private void Pay(PersonPaymentView document)
+        {
+            var paidAction = Model.PaidAction.FirstOrDefault();
+            if (paidAction == null)
+            {
+                paidAction = new PaidAction { PaidActionType_Id = Model is TempCertificateIssueOperation ? 2 : 1 };
+                Model.PaidAction.Add(paidAction);
+            }
+            var paymentDocument = GetDAO<PaymentDocumentDAO>().GetById(document.Id);
+            paidAction.Payment.Add(new Payment { PaymentDocument = paymentDocument, PaymentDocument_Id = paymentDocument.Id, Price = document.Rest });
+            CollectionHelper.Refresh(PaidActionCollection, new List<PaidAction>(Model.PaidAction));
+        }
 
         /// <summary>
         /// Бланк вида specialDocumentTypeId, выдаваемый в операции; выданный ранее берётся из операции.
@@ -103,6 +160,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
             saved.Add(Model);
             _context.Save(saved.ToArray());
+            if (_charge != null)
+            {
+                _charge.Operation_Id = Model.Id;
+                _context.Save(_charge);
+            }
         }
     }
 }
