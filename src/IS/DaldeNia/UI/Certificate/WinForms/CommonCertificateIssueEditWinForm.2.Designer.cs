@@ -75,8 +75,14 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.barButtonItem9,
             this.barButtonItem10,
             this.barButtonItem11,
-            this.barButtonItem12});
-            this.barManager1.MaxItemId = 29;
+            this.barButtonItem12,
+            this.biPayment,
+            this.biAddPaymentDocument,
+            this.biSelectPaymentDocument,
+            this.biSelectCharge,
+            this.biShowPaidActions,
+            this.biWriteOff});
+            this.barManager1.MaxItemId = 35;
             // 
             // barDockControlTop
             // 
@@ -345,11 +351,8 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.barPayment.LinksPersistInfo.AddRange(new LinkPersistInfo[] {
             new LinkPersistInfo(this.biPayment)});
             this.barPayment.Text = "Оплата";
-            this.barManager1.Items.AddRange(new BarItem[] {
-            this.biPayment, this.biAddPaymentDocument, this.biSelectPaymentDocument, this.biSelectCharge, this.biShowPaidActions, this.biWriteOff});
             this.barManager1.Bars.AddRange(new Bar[] {
             this.barPayment});
-            this.barManager1.MaxItemId = 35;
             // 
             // cbCertificateFinally
             // 
