@@ -12,6 +12,8 @@ if [ -n "$missing" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
 if ! pg_lsclusters -h | grep -q online; then
+    # a down cluster's socket lock files are stale, whatever process now holds the PID they name
+    rm -f /var/run/postgresql/.s.PGSQL.*
     pg_ctlcluster "$(pg_lsclusters -h | awk 'NR==1{print $1}')" main start
 fi
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='daldenia'\"" | grep -q 1 \
