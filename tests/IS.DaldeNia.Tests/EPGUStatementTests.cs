@@ -175,6 +175,35 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void CategoryTheStatementOpensTooEarlyIsOnlyWarnedOfAndCanBeUnticked()
+        {
+            var person = Saved(new PhysicalPerson { Number = 860401, Surname = "Младшев", Firstname = "Олег", Middlename = "Ильич", BirthDate = DateTime.Today.AddYears(-16).AddDays(-10) });
+            var statement = Saved(new EPGUCertificateIssueStatement
+            {
+                PguId = "PGU-860401", Person_Id = person.Id, AII = true, IssueReason = "Первичное получение",
+                MedicalCertificateNumber = "М-9", MedicalCertificateIssued = "ЦРБ", MedicalCertificateIssueDate = DateTime.Today.AddMonths(-1)
+            });
+            var form = new EPGUCertificateIssueStatementEditWinForm(() => null, () => new CommonCertificateIssueEditWinForm(), () => null);
+            form.Execute(ExecuteType.Show, new EPGUCertificateIssueStatement { Id = statement.Id });
+            try
+            {
+                var warnings = Ui.Answering(DialogResult.OK, () => Ui.Find<SimpleButton>(form, "btnIssueCertificate").PerformClick());
+                Assert.Contains("Гражданин младше 19 лет.Категория 'AII' может быть открыта только с 19 лет", warnings);
+                using (var issue = Ui.OpenedForm<CommonCertificateIssueEditWinForm>())
+                {
+                    var category = Ui.Find<CheckEdit>(issue, "cbAII");
+                    Assert.True(category.Checked);
+                    Assert.Empty(Ui.Answering(DialogResult.OK, () => category.Checked = false));
+                    Assert.False(category.Checked);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ExamineeDocumentsAreThoseOfItsInstitution()
         {
             var institutionGuid = Guid.NewGuid();

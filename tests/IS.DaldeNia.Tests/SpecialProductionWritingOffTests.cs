@@ -49,23 +49,23 @@ namespace IS.DaldeNia.Tests
                     var issue = CertificateIssueFormTests.Open(card, "Выдать удостоверение");
                     CertificateIssueFormTests.Fill(issue, "СВ", 409821);
                     CertificateIssueFormTests.Save(issue);
-                    var replace = CertificateIssueFormTests.Open(card, "Замена удостоверения");
-                    CertificateIssueFormTests.Fill(replace, "СВ", 409822);
-                    CertificateIssueFormTests.Save(replace);
                     var tab = Ui.Find<XtraTabControl>(card, "tcPages").TabPages[PersonCardWinForm.CertificateTab];
                     Ui.Click(tab, "Просмотр", "Обновить");
                     var licence = Ui.OpenedForm<CommonCertificateIssueEditWinForm>();
                     Assert.Empty(WriteOff(licence, "ЖЖ", "777001"));
                     Assert.Equal(new[] { "Бланк ЖЖ 777001 уже списан." }, WriteOff(licence, "ЖЖ", "777001"));
                     licence.Close();
+                    var replace = CertificateIssueFormTests.Open(card, "Замена удостоверения");
+                    CertificateIssueFormTests.Fill(replace, "СВ", 409822);
+                    CertificateIssueFormTests.Save(replace);
 
                     var messages = Ui.Answering(DialogResult.Yes, () => Ui.Click(tab, "Удалить временное разрешение из архива"));
                     Assert.Equal(new[] { "Вы действительно хотите удалить архивную запись?", "Бланки операции списаны, вернуть их в остаток нельзя." }, messages);
                     using (var context = new UnitOfWork(false))
                     {
-                        var active = context.DbSet<CertificateIssueView>().Single(x => x.Person_Id == person.Id && x.Number == 409822);
+                        var archived = context.DbSet<CertificateIssueView>().Single(x => x.Person_Id == person.Id && x.Number == 409821);
                         var stored = context.DbSet<SurrenderedGrz>().Single(x => x.Serie == "ЖЖ" && x.Number == 777001);
-                        Assert.Equal(active.Id, stored.Operation_Id);
+                        Assert.Equal(archived.Id, stored.Operation_Id);
                         Assert.Equal(2L, stored.Inspectorate_Id);
                         Assert.Equal(2, context.DbSet<CertificateIssueView>().Count(x => x.Person_Id == person.Id));
                     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
@@ -913,18 +914,12 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                                 // permanent certificate.
                                 if (_isCertificate)
                                 {
-                                    // Only the first occurrence of "AI" is checked, and it must
-                                    // not be followed by "I" or "V". For example, "AI,AII" gives
-                                    // true, while "AIV" gives false.
-                                    Model.AI = passedCategories.IndexOf("AI") != -1
-                                               && (passedCategories.Length == passedCategories.IndexOf("AI") + 2
-                                                   || (passedCategories.Substring(passedCategories.IndexOf("AI") + 2, 1) != "I"
-                                                       && passedCategories.Substring(passedCategories.IndexOf("AI") + 2, 1) != "V"));
-                                    // "AII" counts only when it is not followed by "I". For
+                                    // "AI" counts only where it is not followed by "I" or "V". For
+                                    // example, "AII,AI" gives true, while "AIV" gives false.
+                                    Model.AI = Regex.IsMatch(passedCategories, "AI(?![IV])");
+                                    // "AII" counts only where it is not followed by "I". For
                                     // example, "AIII" alone gives false.
-                                    Model.AII = passedCategories.IndexOf("AII") != -1
-                                                && (passedCategories.Length == passedCategories.IndexOf("AII") + 3
-                                                    || passedCategories.Substring(passedCategories.IndexOf("AII") + 3, 1) != "I");
+                                    Model.AII = Regex.IsMatch(passedCategories, "AII(?!I)");
                                     Model.AIII = passedCategories.IndexOf("AIII") != -1;
                                     Model.AIV = passedCategories.IndexOf("AIV") != -1;
                                 }
@@ -949,9 +944,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                                 var notAddedCategories = String.Empty;
                                 if (failedCategories.IndexOf("AI") != -1)
                                 {
-                                    if (failedCategories.Length == failedCategories.IndexOf("AI") + 2
-                                        || (failedCategories.Substring(failedCategories.IndexOf("AI") + 2, 1) != "I"
-                                            && failedCategories.Substring(failedCategories.IndexOf("AI") + 2, 1) != "V"))
+                                    if (Regex.IsMatch(failedCategories, "AI(?![IV])"))
                                     {
                                         Model.AI = false;
                                         notAddedCategories = notAddedCategories.Length > 0 ? notAddedCategories + ", AI" : "AI";
@@ -959,8 +952,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                                 }
                                 if (failedCategories.IndexOf("AII") != -1)
                                 {
-                                    if (failedCategories.Length == failedCategories.IndexOf("AII") + 3
-                                        || failedCategories.Substring(failedCategories.IndexOf("AII") + 3, 1) != "I")
+                                    if (Regex.IsMatch(failedCategories, "AII(?!I)"))
                                     {
                                         Model.AII = false;
                                         notAddedCategories = notAddedCategories.Length > 0 ? notAddedCategories + ", AII" : "AII";

@@ -81,12 +81,12 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 _view.ShowMessage(@"Гражданин младше 17 лет." +
                     "Категория 'F' может быть открыта только с 17 лет", MessageBoxButton.OK, MessageBoxImage.Warning);
 
-            // Region option 90 holds the allowed age of the medical certificate in months. 24 is
-            // the intended default, but int.TryParse writes 0 to period when ValueData does not
-            // parse, so any past issue date then triggers the warning.
+            // Region option 90 holds the allowed age of the medical certificate in months; 24 when
+            // ValueData does not parse.
             var opt = GetDAO<RegionOptionDAO>().Get(90L);
-            int period = 24;
-            int.TryParse(opt.ValueData, out period);
+            int period;
+            if (!int.TryParse(opt.ValueData, out period))
+                period = 24;
             if (model.MedicalCertificateIssueDate.HasValue)
             {
                 // Days are turned into months as days / 365 * 12 in decimal, so fractions count.
@@ -113,8 +113,9 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 // Re-reads option 90 on every property change, so a changed region setting takes
                 // effect without reopening the form.
                 var opt = GetDAO<RegionOptionDAO>().Get(90L);
-                int period = 24;
-                int.TryParse(opt.ValueData, out period);
+                int period;
+                if (!int.TryParse(opt.ValueData, out period))
+                    period = 24;
                 if (e.PropertyName == GetPropertyName<CommonCertificateOperation, DateTime?>(x => x.MedicalCertificateIssueDate))
                 {
                     if (Model.MedicalCertificateIssueDate.HasValue)
@@ -438,8 +439,9 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         #region СВОЙСТВА
 
         /// <summary>
-        /// Category setters share one pattern: the value changes only when the person has reached
-        /// the minimum age; otherwise a warning is shown and the model keeps its old value.
+        /// Category setters share one pattern: a category is ticked only when the person has reached
+        /// the minimum age, otherwise a warning is shown and the model keeps its old value; unticking
+        /// always goes through.
         /// OnPropertyChanged is raised in both cases, so the bound checkbox re-reads the model and
         /// an unticked box is restored.
         /// </summary>
@@ -455,7 +457,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     // Age is measured against today on every change, and the birth date is read
                     // from the stored person.
-                    if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(16) <= DateTime.Today)
+                    if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(16) <= DateTime.Today)
                     {
                         Model.AI = value;
                     }
@@ -479,7 +481,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 if (Model.AII != value)
                 {
-                    if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(19) <= DateTime.Today)
+                    if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(19) <= DateTime.Today)
                     {
                         Model.AII = value;
                     }
@@ -503,7 +505,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 if (Model.AIII != value)
                 {
-                    if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(19) <= DateTime.Today)
+                    if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(19) <= DateTime.Today)
                     {
                         Model.AIII = value;
                     }
@@ -527,7 +529,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 if (Model.AIV != value)
                 {
-                    if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(22) <= DateTime.Today)
+                    if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(22) <= DateTime.Today)
                     {
                         Model.AIV = value;
                     }
@@ -557,7 +559,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     if (Model.B != value)
                     {
-                        if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
+                        if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
                         {
                             Model.B = value;
                         }
@@ -588,7 +590,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     if (Model.C != value)
                     {
-                        if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
+                        if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
                         {
                             Model.C = value;
                         }
@@ -617,7 +619,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     if (Model.D != value)
                     {
-                        if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(18) <= DateTime.Today)
+                        if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(18) <= DateTime.Today)
                         {
                             Model.D = value;
                         }
@@ -646,7 +648,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     if (Model.E != value)
                     {
-                        if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
+                        if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
                         {
                             Model.E = value;
                         }
@@ -675,7 +677,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     if (Model.F != value)
                     {
-                        if (GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
+                        if (!value || GetDAO<PersonDAO>().GetBirthDate(_person).AddYears(17) <= DateTime.Today)
                         {
                             Model.F = value;
                         }

@@ -536,16 +536,13 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         }
 
         /// <summary>
-        /// Whole years are counted as days / 365 with integer division. For example, 5843 days
-        /// gives 16 and 5839 days gives 15.
+        /// True from the 16th birthday on, counted as the category setters count it.
         /// </summary>
         private bool ChechAge()
         {
             bool result = false;
             var birthDate = this.GetDAO<PersonDAO>().GetBirthDate(_person);
-            var days = (DateTime.Now - birthDate).Days;
-            Decimal years = days / 365;
-            if (years >= 16)
+            if (birthDate.AddYears(16) <= DateTime.Today)
                 result=true;
             else
                 result=false;
@@ -1273,9 +1270,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         {
                                try
                                {
-                                    // SelectedItem is the active licence, not the archive record
-                                    // chosen for deletion.
-                                    if (!StockedSpecialDocumentsHelper.PerformProductionRetrieve(SelectedItem.Id, this._view))
+                                    if (!StockedSpecialDocumentsHelper.PerformProductionRetrieve(((CertificateIssueView)ArchiveCertificateCollection.CurrentItem).Id, this._view))
                                     {
                                         return;
                                     }

@@ -25,6 +25,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         {
             _view = view;
             _personId = personId;
+            _isDeprivation = isDeprivation;
             _fromCertificate = fromCertificate;
 
             // Получаем уникальный номер.

@@ -402,7 +402,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     RefreshDataForm();
                 },
-                    new object[] { this._person, false });
+                    this.EditFormProperties);
             }
             else
             {
