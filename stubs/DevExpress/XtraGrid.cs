@@ -258,18 +258,14 @@ namespace DevExpress.XtraGrid
             {
                 return;
             }
-            object row = GetRow(e.RowIndex);
-            PropertyDescriptor property = FindProperty(row, e.ColumnIndex);
-            object before = property == null ? null : property.GetValue(row);
             var args = new CancelEventArgs();
             view.RaiseShowingEditor(args);
-            // A handler that changed the row itself (as the delete mark toggle does) takes the
-            // place of the cell editor.
-            if (args.Cancel || (property != null && !Equals(before, property.GetValue(row))))
+            // The editor, if it opens, shows the row as the handler left it.
+            DataGridViewRow gridRow = _grid.Rows[e.RowIndex];
+            FillCells(gridRow);
+            if (args.Cancel)
             {
                 e.Cancel = true;
-                DataGridViewRow gridRow = _grid.Rows[e.RowIndex];
-                FillCells(gridRow);
                 // Mono's check box cell flips the state it shows after the cancelled edit too, so the
                 // row's values are shown again once the click is done.
                 _grid.BeginInvoke(new Action(() => ShowCheckValues(gridRow)));

@@ -77,7 +77,13 @@ namespace IS.DaldeNia.Tests
             var grid = Ui.Find<DataGridControl>(list, "gcData").Controls.OfType<System.Windows.Forms.DataGridView>().Single();
             var row = grid.Rows.Cast<DataGridViewRow>().Single(x => ((GibddDeprivationView)x.Tag).FIO == fio);
             grid.CurrentCell = row.Cells[0];
-            grid.BeginEdit(false);
+            // The click flips the check box when the grid lets its editor open.
+            if (grid.BeginEdit(false))
+            {
+                var cell = (IDataGridViewEditingCell)row.Cells[0];
+                cell.EditingCellFormattedValue = !(bool)cell.EditingCellFormattedValue;
+                grid.EndEdit();
+            }
         }
 
         [Fact]

@@ -50,9 +50,8 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             {
                 components.Dispose();
             }
-            // The view model is disposed even when disposing is false, and this happens before the
-            // base class cleans up.
-            if (_viewModel != null)
+            // The view model is disposed before the base class cleans up.
+            if (disposing && _viewModel != null)
             {
                 _viewModel.Dispose();
             }

@@ -97,7 +97,7 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
             }
 
             // The delete flag is flipped here rather than through a cell editor, so each attempt
-            // to open an editor on this column inverts IsDeleted once.
+            // to open an editor on this column inverts IsDeleted once and the editor stays closed.
             if (view.FocusedColumn == this.clnIsDeleted)
             {
                 // GetRow can return null for a group row or an invalid handle, and then nothing is
@@ -107,6 +107,7 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
                 {
                     row.IsDeleted = !row.IsDeleted;
                 }
+                e.Cancel = true;
             }
         }
 
@@ -170,11 +171,14 @@ namespace IS.DaldeNia.UI.Certificate.WinControls
                 try
                 {
                     // The file is opened only to check that it can be read now, for example that
-                    // it is not locked by another program; the stream is not kept, and only the
-                    // path is returned.
-                    if (openFileDialog.OpenFile() != null)
+                    // it is not locked by another program; the stream is closed at once, and only
+                    // the path is returned.
+                    using (var stream = openFileDialog.OpenFile())
                     {
-                        return openFileDialog.FileName;
+                        if (stream != null)
+                        {
+                            return openFileDialog.FileName;
+                        }
                     }
                 }
                 catch (System.Exception ex)

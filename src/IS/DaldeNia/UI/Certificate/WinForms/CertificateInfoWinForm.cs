@@ -42,7 +42,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             // Hides the print button so it is not drawn into the snapshot. It is shown again
             // before the image is used; an exception from DrawToBitmap would leave it hidden.
             lcButtonPrint.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-            layoutControl1.DrawToBitmap(screenShot, layoutControl1.Bounds);
+            layoutControl1.DrawToBitmap(screenShot, new Rectangle(Point.Empty, layoutControl1.Size));
             lcButtonPrint.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             Clipboard.SetImage(screenShot);
             _viewModel.PrintCertificateInfoScreenshot(screenShot);
@@ -50,6 +50,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             // Clears the clipboard once printing returns, so the snapshot placed there only lives
             // for the print call.
             Clipboard.Clear();
+            screenShot.Dispose();
         }
     }
 }

@@ -291,7 +291,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         {
             // All delays are zero, so the balloon appears without waiting. How long it stays is
             // set by the Show call below.
-            var tt = new ToolTip
+            var tt = new ToolTip(components)
             {
                 AutomaticDelay = 0,
                 AutoPopDelay = 0,
