@@ -246,8 +246,9 @@ namespace IS.DaldeNia.UI.Certificate
             }
             ExcelHelper.SetCell(xs, 1, 1, string.Format("Реестр выдачи временных разрешений c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", startDate, endDate));
             ExcelHelper.SetCell(xs, 2, 1, string.Format("{0}", inspectorateName));
-            // This method writes even when the list is empty, unlike the other two.
-            ExcelHelper.SetCellValues(xs, 5, 1, collectionForPrint.Count + 4, 9, dataToExport);
+            // Skips the write for an empty list, as the other two do.
+            if (dataToExport.Length > 0)
+                ExcelHelper.SetCellValues(xs, 5, 1, collectionForPrint.Count + 4, 9, dataToExport);
 
             ExcelHelper.MakeTableAtRange(xs, 5, 1, collectionForPrint.Count + 4, 9, false);
             if (oldReference != null)

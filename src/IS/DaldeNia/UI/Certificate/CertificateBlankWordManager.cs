@@ -65,6 +65,7 @@ namespace IS.DaldeNia.UI.Certificate
                     // truncates, and a bitmap of height 0 would throw.
                     int cellWidth = (bitmap.Width * cellHeight) / bitmap.Height;
                     WordHelper.SetTemplate(oWB, oApp, "OwnerSign", bitmap, cellHeight, cellWidth);
+                    bitmap.Dispose();
                 }
                 else
                 {
@@ -693,6 +694,7 @@ namespace IS.DaldeNia.UI.Certificate
             object oWB = WordHelper.GetDoc(PrintTypeConsts.PrintDeclarationDeprivationCertificate, ref oApp);
             if (templatesType == "2" && oWB == null)
             {
+                WordHelper.ReleaseWord(oApp, oWB);
                 if (WordHelper.IsService)
                 {
                     throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
@@ -771,6 +773,7 @@ namespace IS.DaldeNia.UI.Certificate
             object oWB = WordHelper.GetDoc(PrintTypeConsts.PrintDeclarationOnCertificate, ref oApp);
             if (templatesType == "2" && oWB == null)
             {
+                WordHelper.ReleaseWord(oApp, oWB);
                 if (WordHelper.IsService)
                 {
                     throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
@@ -1145,6 +1148,7 @@ namespace IS.DaldeNia.UI.Certificate
             // See PrintCertificate for the OpenOffice null-template rule.
             if (templatesType == "2" && oWB == null)
             {
+                WordHelper.ReleaseWord(oApp, oWB);
                 if (WordHelper.IsService)
                 {
                     throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
@@ -1480,6 +1484,7 @@ namespace IS.DaldeNia.UI.Certificate
             object oWB = WordHelper.GetDoc(PrintTypeConsts.PrintStatementCertificateSecond, ref oApp);
             if (templatesType == "2" && oWB == null)
             {
+                WordHelper.ReleaseWord(oApp, oWB);
                 if (WordHelper.IsService)
                 {
                     throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
@@ -1801,6 +1806,7 @@ namespace IS.DaldeNia.UI.Certificate
             // See PrintCertificate for the OpenOffice null-template rule.
             if (templatesType == "2" && oWB == null)
             {
+                WordHelper.ReleaseWord(oApp, oWB);
                 if (WordHelper.IsService)
                 {
                     throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
@@ -2566,6 +2572,7 @@ namespace IS.DaldeNia.UI.Certificate
             // See PrintCertificate for the OpenOffice null-template rule.
             if (templatesType == "2" && oWB == null)
             {
+                WordHelper.ReleaseWord(oApp, oWB);
                 if (WordHelper.IsService)
                 {
                     throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
