@@ -723,9 +723,9 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
             this.simpleButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.simpleButton2.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(31)))), ((int)(((byte)(53)))));
             this.simpleButton2.Appearance.Options.UseForeColor = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeBarsAndEditors();
+            this.InitializeLayoutItems();
+            this.InitializeFormLayout();
         }
 
         #endregion

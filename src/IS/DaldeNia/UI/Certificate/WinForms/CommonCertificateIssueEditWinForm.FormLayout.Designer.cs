@@ -19,7 +19,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
         /// Ends initialization and resumes layout for the form's controls, so it must run after
         /// every part that configures them.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CommonCertificateIssueEditWinForm));
             this.layoutControlItem45.TextSize = new System.Drawing.Size(0, 0);

@@ -16,7 +16,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
     /// </summary>
     public partial class CommonCertificateIssueEditWinForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeBarsAndEditors()
         {
             // 
             // simpleButton2

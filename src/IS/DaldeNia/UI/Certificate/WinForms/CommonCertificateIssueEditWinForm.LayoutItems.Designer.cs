@@ -2,7 +2,7 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
 {
     public partial class CommonCertificateIssueEditWinForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeLayoutItems()
         {
             this.layoutControlItem1.CustomizationFormText = "AI";
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 12);
