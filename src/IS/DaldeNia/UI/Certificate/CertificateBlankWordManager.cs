@@ -531,10 +531,9 @@ namespace IS.DaldeNia.UI.Certificate
                     WordHelper.SetTemplate(oWB, oApp, "DeprivationMonthes", string.Empty);
                 }
 
-                // The person is cast to Person to read Address.FullAddress, so Address must not be
-                // null.
+                // Address.FullAddress is read directly, so Address must not be null.
                 WordHelper.SetTemplate(
-                    oWB, oApp, "PersonAddress", ReportHelper.RemoveCommas(((Person)person).Address.FullAddress, removeCommas));
+                    oWB, oApp, "PersonAddress", ReportHelper.RemoveCommas(person.Address.FullAddress, removeCommas));
                 // The serie and number are joined by one space. The number is not padded here,
                 // unlike the printed certificates.
                 WordHelper.SetTemplate(
@@ -628,7 +627,7 @@ namespace IS.DaldeNia.UI.Certificate
                 }
 
                 WordHelper.SetTemplate(oWB, oApp, "CertificateIssued", inspectorateIssued != null ? inspectorateIssued.Name : string.Empty, 50, -1, true);
-                WordHelper.SetTemplate(oWB, oApp, "PersonAddress", ReportHelper.RemoveCommas(((Person)person).FullAddress, removeCommas), 100, -1, true);
+                WordHelper.SetTemplate(oWB, oApp, "PersonAddress", ReportHelper.RemoveCommas(person.FullAddress, removeCommas), 100, -1, true);
                 // Only the birth year is printed on this form; a missing birth date prints empty.
                 WordHelper.SetTemplate(oWB, oApp, "PersonBirthYear", person.BirthDate.HasValue ? person.BirthDate.Value.Year.ToString() : string.Empty);
                 WordHelper.SetTemplate(
@@ -783,21 +782,21 @@ namespace IS.DaldeNia.UI.Certificate
             }
 
             WordHelper.SetTemplate(oWB, oApp, "INSP_NAME", inspectorateShortPrintName);
-            WordHelper.SetTemplate(oWB, oApp, "FULL_NAME", ((Person)person).Fullname);
+            WordHelper.SetTemplate(oWB, oApp, "FULL_NAME", person.Fullname);
             WordHelper.SetTemplate(oWB, oApp, "BIRTHDAY", string.Format("{0:dd.MM.yyyy}", person.BirthDate));
             WordHelper.SetTemplate(oWB, oApp, "ADDRESS_BIRTH", ReportHelper.RemoveCommas(person.Birthplace, removeCommas));
 
             // Addresses longer than 35 characters are cut at exactly 35, possibly mid-word.
             // Example: 50 characters give 35 on the first line and 15 on the second. FullAddress
             // must not be null.
-            if (((Person)person).FullAddress.Length > 35)
+            if (person.FullAddress.Length > 35)
             {
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((Person)person).FullAddress.Substring(0, 35), removeCommas));
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", ReportHelper.RemoveCommas(((Person)person).FullAddress.Substring(35, ((Person)person).FullAddress.Length - 35), removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(person.FullAddress.Substring(0, 35), removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", ReportHelper.RemoveCommas(person.FullAddress.Substring(35, person.FullAddress.Length - 35), removeCommas));
             }
             else
             {
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((Person)person).FullAddress, removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(person.FullAddress, removeCommas));
                 WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", " ");
             }
 
@@ -1158,19 +1157,19 @@ namespace IS.DaldeNia.UI.Certificate
             }
 
             WordHelper.SetTemplate(oWB, oApp, "INSP_NAME", inspectorateShortPrintName);
-            WordHelper.SetTemplate(oWB, oApp, "FULL_NAME", ((Person)person).Fullname);
+            WordHelper.SetTemplate(oWB, oApp, "FULL_NAME", person.Fullname);
             WordHelper.SetTemplate(oWB, oApp, "BIRTHDAY", string.Format("{0:dd.MM.yyyy}", person.BirthDate));
             WordHelper.SetTemplate(oWB, oApp, "ADDRESS_BIRTH", ReportHelper.RemoveCommas(person.Birthplace, removeCommas));
 
             // The address is cut at 35 characters, as in PrintDeclaration.
-            if (((Person)person).FullAddress.Length > 35)
+            if (person.FullAddress.Length > 35)
             {
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((Person)person).FullAddress.Substring(0, 35), removeCommas));
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", ReportHelper.RemoveCommas(((Person)person).FullAddress.Substring(35, ((Person)person).FullAddress.Length - 35), removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(person.FullAddress.Substring(0, 35), removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", ReportHelper.RemoveCommas(person.FullAddress.Substring(35, person.FullAddress.Length - 35), removeCommas));
             }
             else
             {
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((Person)person).FullAddress, removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(person.FullAddress, removeCommas));
                 WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", " ");
             }
 
@@ -1499,15 +1498,15 @@ namespace IS.DaldeNia.UI.Certificate
             WordHelper.SetTemplate(oWB, oApp, "DISTRICT_NAME2", inspectorateShortPrintName);
             WordHelper.SetTemplate(oWB, oApp, "DISTRICT_NAME3", inspectorateShortPrintName);
             WordHelper.SetTemplate(oWB, oApp, "DISTRICT_NAME4", inspectorateShortPrintName);
-            WordHelper.SetTemplate(oWB, oApp, "NAME", ((Person)person).Fullname);
-            WordHelper.SetTemplate(oWB, oApp, "NAME1", ((Person)person).Fullname);
+            WordHelper.SetTemplate(oWB, oApp, "NAME", person.Fullname);
+            WordHelper.SetTemplate(oWB, oApp, "NAME1", person.Fullname);
             // The short name is the surname plus initials; a blank first or middle name
             // contributes nothing. Both separating spaces stay, so a missing middle name leaves a
             // trailing space.
             WordHelper.SetTemplate(oWB, oApp, "NAME3", person.Surname + " " + (!string.IsNullOrWhiteSpace(person.Firstname) ? person.Firstname.Left(1) + "." : string.Empty) + " " + (!string.IsNullOrWhiteSpace(person.Middlename) ? person.Middlename.Left(1) + "." : string.Empty));
             WordHelper.SetTemplate(oWB, oApp, "BIRTH_DATE", string.Format("{0:dd.MM.yyyy г.}", IS.DaldeNia.Platform.Common.DateHelper.GetDate(person.BirthDate)));
             WordHelper.SetTemplate(oWB, oApp, "BIRTH_PLACE", person.Birthplace);
-            WordHelper.SetTemplate(oWB, oApp, "LOCATION", ((Person)person).FullAddress);
+            WordHelper.SetTemplate(oWB, oApp, "LOCATION", person.FullAddress);
             WordHelper.SetTemplate(
                 oWB,
                 oApp,
@@ -1816,19 +1815,19 @@ namespace IS.DaldeNia.UI.Certificate
             }
 
             WordHelper.SetTemplate(oWB, oApp, "INSP_NAME", inspectorateShortPrintName);
-            WordHelper.SetTemplate(oWB, oApp, "FULL_NAME", ((Person)person).Fullname);
+            WordHelper.SetTemplate(oWB, oApp, "FULL_NAME", person.Fullname);
             WordHelper.SetTemplate(oWB, oApp, "BIRTHDAY", string.Format("{0:dd.MM.yyyy}", person.BirthDate));
             WordHelper.SetTemplate(oWB, oApp, "ADDRESS_BIRTH", ReportHelper.RemoveCommas(person.Birthplace, removeCommas));
 
             // The address is cut at 35 characters, as in PrintDeclaration.
-            if (((Person)person).FullAddress.Length > 35)
+            if (person.FullAddress.Length > 35)
             {
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((Person)person).FullAddress.Substring(0, 35), removeCommas));
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", ReportHelper.RemoveCommas(((Person)person).FullAddress.Substring(35, ((Person)person).FullAddress.Length - 35), removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(person.FullAddress.Substring(0, 35), removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", ReportHelper.RemoveCommas(person.FullAddress.Substring(35, person.FullAddress.Length - 35), removeCommas));
             }
             else
             {
-                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((Person)person).FullAddress, removeCommas));
+                WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE", ReportHelper.RemoveCommas(person.FullAddress, removeCommas));
                 WordHelper.SetTemplate(oWB, oApp, "ADDRESS_LIVE2", " ");
             }
 
@@ -2204,7 +2203,7 @@ namespace IS.DaldeNia.UI.Certificate
             // further down never takes its branch in that mode.
             if (templatesType == "2")
             {
-                throw new Exception("В OpenOffice данный отчет не поддерживается.");
+                throw new Exception(PrintTypeConsts.UnsupportedOpenOffice);
             }
 
             // A temporary certificate uses its own card template. Otherwise a card is printed only
@@ -2245,14 +2244,14 @@ namespace IS.DaldeNia.UI.Certificate
                     oWB,
                     oApp,
                     "ADDRESS_LIVE",
-                    ReportHelper.RemoveCommas(ReportHelper.GetFirstTillWhitespace(((Person)person).FullAddress, 40), removeCommas));
+                    ReportHelper.RemoveCommas(ReportHelper.GetFirstTillWhitespace(person.FullAddress, 40), removeCommas));
                 // The trailing space keeps the field non-empty when the address fits entirely on
                 // the first line.
                 WordHelper.SetTemplate(
                     oWB,
                     oApp,
                     "ADDRESS_LIVE1",
-                    ReportHelper.RemoveCommas(string.Format("{0} ", ReportHelper.GetRestFromWhitespace(((Person)person).FullAddress, 40)), removeCommas));
+                    ReportHelper.RemoveCommas(string.Format("{0} ", ReportHelper.GetRestFromWhitespace(person.FullAddress, 40)), removeCommas));
 
                 // A missing document number becomes two empty parts. The serie then prints as a
                 // single space and the number as " ".
@@ -2383,12 +2382,12 @@ namespace IS.DaldeNia.UI.Certificate
                     oWB,
                     oApp,
                     "ADDRESS_LIVE",
-                    ReportHelper.RemoveCommas(ReportHelper.GetFirstTillWhitespace(((Person)person).FullAddress, 40), removeCommas));
+                    ReportHelper.RemoveCommas(ReportHelper.GetFirstTillWhitespace(person.FullAddress, 40), removeCommas));
                 WordHelper.SetTemplate(
                     oWB,
                     oApp,
                     "ADDRESS_LIVE1",
-                    ReportHelper.RemoveCommas(string.Format("{0} ", ReportHelper.GetRestFromWhitespace(((Person)person).FullAddress, 40)), removeCommas));
+                    ReportHelper.RemoveCommas(string.Format("{0} ", ReportHelper.GetRestFromWhitespace(person.FullAddress, 40)), removeCommas));
 
                 string[] docNumber = person.IdentityDocumentNumber != null
                                          ? person.IdentityDocumentNumber.Replace("  ", " ").Split(' ')
@@ -2422,8 +2421,7 @@ namespace IS.DaldeNia.UI.Certificate
                 // The rest of the issuer text past the first 40 characters and the special notes
                 // are joined with no separator. The joined text is then wrapped into 40-character
                 // lines.
-                string Notes = GetFormattedNotesString((educationDocument != null ? ReportHelper.GetRestFromWhitespace(educationDocument.Issued, 40) : " ") + item.SpecialNotes);   
-                WordHelper.SetTemplate(oWB, oApp, "DOCUMENT_KEM2", Notes);
+                WordHelper.SetTemplate(oWB, oApp, "DOCUMENT_KEM2", GetFormattedNotesString((educationDocument != null ? ReportHelper.GetRestFromWhitespace(educationDocument.Issued, 40) : " ") + item.SpecialNotes));
                 // DOCUMENT_KEM3 is emptied because all wrapped lines go into DOCUMENT_KEM2 as one
                 // multi-line value.
                 WordHelper.SetTemplate(oWB, oApp, "DOCUMENT_KEM3", string.Empty);
