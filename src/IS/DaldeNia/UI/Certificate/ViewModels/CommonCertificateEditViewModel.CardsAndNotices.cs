@@ -38,16 +38,16 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
          // so printing stops before any data is loaded.
          if (ClientOptionManager.TemplatesType == "2")
             {
-                System.Windows.Forms.MessageBox.Show("В OpenOffice данный отчет не поддерживается.");
+                System.Windows.Forms.MessageBox.Show(PrintTypeConsts.UnsupportedOpenOffice);
                 return;
             }
             if (IsValidate())
             {
                 List<CommonCertificateOperation> operations = new List<CommonCertificateOperation>();
-                var person = GetDAO<PhysicalPersonDAO>().GetById((long)_person);
+                var person = GetDAO<PhysicalPersonDAO>().GetById(_person);
                 // The most recent education document by IssueDate is passed on; it is null when
                 // the person has none.
-                EducationDocument lastCertificate = GetDAO<EducationDocumentDAO>().GetAll((long)_personNumber).OrderByDescending(x => x.IssueDate).FirstOrDefault();
+                EducationDocument lastEducationDocument = GetDAO<EducationDocumentDAO>().GetAll(_personNumber).OrderByDescending(x => x.IssueDate).FirstOrDefault();
 
                 if (_typeCertificate == TypeCertificate.TempCertificate)
                 {
@@ -109,7 +109,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     person,
                     operations,
                     _typeCertificate,
-                    lastCertificate,
+                    lastEducationDocument,
                     CertificateSpecialDocument.SpecialDocument.SpecialDocumentBlock.Serie,
                     CertificateSpecialDocument.SpecialDocument.Number,
                     ClientOptionManager.RemoveCommas,

@@ -170,11 +170,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 if (!_isCertificate)
                 {
                     (Model as TempCertificateIssueOperation).StartDate = DateTime.Now;
-                    Model.EndDate = ((Operation) Model).OperationDate.Value.AddMonths(2);
+                    Model.EndDate = Model.OperationDate.Value.AddMonths(2);
                 }
                 else
                 {
-                    Model.EndDate = ((Operation) Model).OperationDate.Value.AddYears(10);
+                    Model.EndDate = Model.OperationDate.Value.AddYears(10);
                 }
 
 
@@ -390,7 +390,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             // The active certificate is read before the statement fields are
                             // applied. Whether it exists decides below between type 11 and type
                             // 17.
-                            var docsBefore = GetDAO<CommonCertificateOperationDAO>().GetActiveCertificate(_personNumber, _isCertificate);
+                            var activeCertificate = GetDAO<CommonCertificateOperationDAO>().GetActiveCertificate(_personNumber, _isCertificate);
 
                             #region проставление галок
 
@@ -536,7 +536,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             // No active certificate, but the statement names a previous series or
                             // number: this is treated as a certificate from another region, and
                             // the operation type becomes 11.
-                            if (docsBefore == null)
+                            if (activeCertificate == null)
                             {
                                 if (!string.IsNullOrWhiteSpace((Model as CertificateIssueOperation).SerieCertificateBefore) ||
                                     (Model as CertificateIssueOperation).NumberCertificateBefore != null)
@@ -567,7 +567,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             // An active certificate turns the operation into replacement type 17.
                             // The view is reread as of OperationDate, without capturing the
                             // special document.
-                            if(docsBefore != null)
+                            if(activeCertificate != null)
                             {
                                 //вот здесь точно ЗАМЕНА
                                 IsNotStrangeCertificate = true;
@@ -733,7 +733,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         if (epguTempViewModel != null)
                         {
                             Model.EPGUStatement_Id = epguTempViewModel.PguId;
-                            var certificateBefore = GetDAO<CommonCertificateOperationDAO>().GetActiveCertificate(_personNumber, _isCertificate);
+                            var activeCertificate = GetDAO<CommonCertificateOperationDAO>().GetActiveCertificate(_personNumber, _isCertificate);
 
                             #region проставление галок
 
@@ -833,7 +833,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             #region Если нашелся УС или ВУС - обмен
                             // An active certificate turns the temporary issue into operation type
                             // 31.
-                            if(certificateBefore != null)
+                            if(activeCertificate != null)
                             {
                                 Model.OperationType_Id = 31;
                             }
@@ -998,12 +998,12 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                                 // the singular. For example, "B, C" splits into two entries.
                                 if (notAddedCategories.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries).Length > 1)
                                 {
-                                    ((IView) _view).ShowMessage("Категории [" + notAddedCategories + "] не были добавлены в операцию, т.к. следующие типы экзаменов не были сданы: " + failedCategories,
+                                    _view.ShowMessage("Категории [" + notAddedCategories + "] не были добавлены в операцию, т.к. следующие типы экзаменов не были сданы: " + failedCategories,
                                                                 MessageBoxButton.OK, MessageBoxImage.Asterisk);
                                 }
                                 else
                                 {
-                                    ((IView) _view).ShowMessage("Категория " + notAddedCategories + " не была добавлена в операцию, т.к. следующие типы экзаменов не были сданы: " + failedCategories,
+                                    _view.ShowMessage("Категория " + notAddedCategories + " не была добавлена в операцию, т.к. следующие типы экзаменов не были сданы: " + failedCategories,
                                                                 MessageBoxButton.OK, MessageBoxImage.Asterisk);
                                 }
                             }
@@ -1235,7 +1235,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
             // Region option 96 adds imported-penalty marks for any value other than "0". Get(96)
             // is read without a null check.
-            var isAddImportPenalty = ((PlatformRegionOptionDAO)GetDAO<RegionOptionDAO>()).Get(96).ValueData != "0";
+            var isAddImportPenalty = GetDAO<RegionOptionDAO>().Get(96).ValueData != "0";
             ListCertificateSpecialMark = GetDAO<CertificateSpecialMarkDAO>().Get(GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), false, isAddImportPenalty);
             SubmittedDocumentCollection = new DocumentObservableCollection<SubmittedDocument>(Model.SubmittedDocument,
                                                                                               GetDAO<SubmittedDocumentDAO>(),
@@ -1303,10 +1303,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
             // Region options 127 and 128 enable the two statements only when they exist and equal
             // "1". An absent option gives false.
-            IsPrintStatement1 = ((((PlatformRegionOptionDAO)GetDAO<RegionOptionDAO>()).Get(127) != null) 
-                && (((PlatformRegionOptionDAO)GetDAO<RegionOptionDAO>()).Get(127).ValueData == "1"));
-            IsPrintStatement2 = ((((PlatformRegionOptionDAO)GetDAO<RegionOptionDAO>()).Get(128) != null)
-                && (((PlatformRegionOptionDAO)GetDAO<RegionOptionDAO>()).Get(128).ValueData == "1"));
+            IsPrintStatement1 = ((GetDAO<RegionOptionDAO>().Get(127) != null) 
+                && (GetDAO<RegionOptionDAO>().Get(127).ValueData == "1"));
+            IsPrintStatement2 = ((GetDAO<RegionOptionDAO>().Get(128) != null)
+                && (GetDAO<RegionOptionDAO>().Get(128).ValueData == "1"));
 
             // The id is passed as a lambda, so it is read when the control needs it rather than
             // fixed at construction.

@@ -293,8 +293,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 // Region option 162 equal to "1" turns on emulation of the service. A missing
                 // option gives false. A null ValueData on an existing option would throw here.
                 var smev_emulation_flag = (GetDAO<RegionOptionDAO>().Get(162L)?.ValueData.Equals("1")) ?? false ;
-                var result = agent.AdmViolationRequest(isUL, inspector_Id, operation_Id, null, "", birthdate, driverLicenseNum, surname, firstName, middleName, numDoc, GRZ, uniqNumber, smev_emulation_flag);
-                return result;
+                return agent.AdmViolationRequest(isUL, inspector_Id, operation_Id, null, "", birthdate, driverLicenseNum, surname, firstName, middleName, numDoc, GRZ, uniqNumber, smev_emulation_flag);
             }
             return null;
         }
@@ -413,7 +412,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     // Runs on a thread-pool thread. The callback fills DeprivationInfo and updates
                     // the label. A missing identity document number is sent as an empty string.
                     _myAsyncSMEVQuestionDelegateDeprivationInfo.BeginInvoke(false,
-                            Platform.DAL.Common.Current.Inspector_Id, (Model.Person_Id == 0 ? null : (long?)Model.Person_Id),
+                            Platform.DAL.Common.Current.Inspector_Id, (Model.Person_Id == 0 ? null : Model.Person_Id),
                             phisicalPerson.BirthDate, "", phisicalPerson.Surname, phisicalPerson.Firstname, phisicalPerson.Middlename
                             , phisicalPerson.IdentityDocumentNumber != null ? phisicalPerson.IdentityDocumentNumber : "", "", "", CallbackMyAsyncSMEVQuestionDeprivationInfo, null);
                 }
