@@ -200,11 +200,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 if (string.IsNullOrEmpty(_usmtCertificate))
                 {
                     var person = this.GetDAO<PhysicalPersonDAO>().GetById(_person);
-                    string text = string.Empty;
+                    string message = string.Empty;
                     var usmtclient = new USMTCommonCertificateOperationViewDAO(_context);
                     // The split into series and number is applied only to identity documents of
                     // type 6.
-                    if (person.IdentityDocumentType_Id == 6)
+                    if (person.IdentityDocumentType_Id == Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF)
                     {
                         // At least 10 characters are needed once spaces are removed, because
                         // Substring(4, 6) reads up to index 9. For example, "1234 567890" gives
@@ -220,7 +220,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     
                     if (certificate != null)
                     {
-                        text = "По лицу найдено удостоверение в реестре ФГИС УСМТ удостоверений, выданных в других регионах." +
+                        message = "По лицу найдено удостоверение в реестре ФГИС УСМТ удостоверений, выданных в других регионах." +
                             Environment.NewLine + "Найдено по номеру паспорта " + person.IdentityDocumentNumber;
                     }
                     else
@@ -230,11 +230,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         certificate = usmtclient.FindCertificateByFIO(person.Firstname, person.Surname, person.Middlename, person.BirthDate);
                         if (certificate != null)
                         {
-                            text = "По лицу найдено удостоверение в реестре ФГИС УСМТ удостоверений, выданных в других регионах." +
+                            message = "По лицу найдено удостоверение в реестре ФГИС УСМТ удостоверений, выданных в других регионах." +
                             Environment.NewLine + "Найдено по ФИО и дате рождения. ";
                         }
                     }
-                    _usmtCertificate = text;
+                    _usmtCertificate = message;
                 }
                 return _usmtCertificate;
             }        
@@ -642,15 +642,15 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             // A permanent licence already active for the person switches the operation code from
             // 19 to 17. The temporary licence id is passed on as the last parameter.
             var certificate = Client.GetActiveCertificateView(_personNumber, true);
-            Int64 wt = 19L;
+            Int64 operationType = 19L;
             if (certificate != null)
             {
-                wt = 17L;
+                operationType = 17L;
             }
 
            object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, wt,false,true,Certificate.Id
+                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, operationType,false,true,Certificate.Id
                        };
 
             _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
@@ -1165,19 +1165,19 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         var smevQuestionDAO = new SMEVQuestionDAO(_uow);
                         // Only the newest answer of the administrative violation type linked to
                         // this licence is used.
-                        var _deprivationInfo = smevQuestionDAO.GetLastOnType(Core.Data.Consts.SMEV.SMEVQuestionTypeEnum.AdmViolationRequest, null, null, Certificate.Id);
-                        if (_deprivationInfo != null)
+                        var lastAnswer = smevQuestionDAO.GetLastOnType(Core.Data.Consts.SMEV.SMEVQuestionTypeEnum.AdmViolationRequest, null, null, Certificate.Id);
+                        if (lastAnswer != null)
                         {
                             try
                             {
                                 (_view as Views.ICertificateUseSmev)?.SetSmevStatus("Данные запрашиваются", Color.SandyBrown);
                                 // Going through the setter can start or restart polling when this
                                 // answer has no result yet.
-                                DeprivationInfo = _deprivationInfo;
+                                DeprivationInfo = lastAnswer;
                             }
                             catch { }
-                            CreatedDeprivationInfoSMEVQuestion = _deprivationInfo;
-                            if (_deprivationInfo.IsGotResult)
+                            CreatedDeprivationInfoSMEVQuestion = lastAnswer;
+                            if (lastAnswer.IsGotResult)
                             {
                                 // A result has arrived, so the timer is paused with -1, -1. The
                                 // timer object is kept and is disposed only when the setter

@@ -351,8 +351,8 @@ namespace IS.DaldeNia.UI.Certificate.WinForms
                 {
                     // The is-check above makes this unboxing safe. A value boxed as int would fail
                     // that check and be skipped.
-                    long typeCertificate = (long)properties[2];
-                    switch (typeCertificate)
+                    long operationType = (long)properties[2];
+                    switch (operationType)
                     {
                         case 11:
                             Text = "Замена удостоверения, полученного в другой инспекции";
