@@ -41,7 +41,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         protected override void RefreshCollection(EducationDocument item)
         {
             CollectionHelper.Refresh(DataCollection,
-                (IList) Client.GetAll(_personNumber), item, true);
+                Client.GetAll(_personNumber), item, true);
         }
 
 

@@ -64,7 +64,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             DateTime birthDate = GetDAO<PersonDAO>().GetBirthDate(Model.PhysicalPerson_Id.Value);
             // Age in whole 365-day years, ignoring leap days, so it can turn over a few days
             // before the real birthday; for example 5844 days gives 16.
-            int age = (int)((DateTime.Now - birthDate).Days / 365);
+            int age = (DateTime.Now - birthDate).Days / 365;
             // Despite the name, the result is true when the person is 16 or older.
             if (age >= 16) { isLimitedAge = true; }
             else { isLimitedAge = false; }
@@ -82,11 +82,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 using (var unitOfWork = new UnitOfWork())
                 {
-                    var stealingDAO = new AdministrativeViolationDAO(unitOfWork);
+                    var violationDAO = new AdministrativeViolationDAO(unitOfWork);
 
                     // A non-empty string is the text of the person's outstanding violations; empty
                     // or null means none were found.
-                    var violations = stealingDAO.CheckPersonViolations(Model.PhysicalPerson_Id.Value);
+                    var violations = violationDAO.CheckPersonViolations(Model.PhysicalPerson_Id.Value);
 
                     if (!string.IsNullOrEmpty(violations))
                     {

@@ -43,8 +43,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             // contents.
             if ( _person == null )
                 return;
-            List<UnitedPersonRestrictionView> list = GetDAO<UnitedPersonRestrictionViewDAO>().GetPersonRestrictions(_person);
-            CollectionHelper.Refresh(DataCollection, list);
+            CollectionHelper.Refresh(DataCollection, GetDAO<UnitedPersonRestrictionViewDAO>().GetPersonRestrictions(_person));
         }
 
         public bool IsPhysical

@@ -351,26 +351,26 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 if (CertificateSearchCollection != null)
                 {
-                    String sss = "";
+                    String categoryPattern = "";
                     // Categories are appended in a fixed order, so the pattern's order never
                     // depends on the order of ticking. "%AI%" also matches AII, AIII and AIV,
                     // since it is a substring of them.
-                    sss += CategoryAISearch ? "%AI%" : "";
-                    sss += CategoryAIISearch ? "%AII%" : "";
-                    sss += CategoryAIIISearch ? "%AIII%" : "";
-                    sss += CategoryAIVSearch ? "%AIV%" : "";
-                    sss += CategoryBSearch ? "%B%" : "";
-                    sss += CategoryCSearch ? "%C%" : "";
-                    sss += CategoryDSearch ? "%D%" : "";
-                    sss += CategoryESearch ? "%E%" : "";
-                    sss += CategoryFSearch ? "%F%" : "";
+                    categoryPattern += CategoryAISearch ? "%AI%" : "";
+                    categoryPattern += CategoryAIISearch ? "%AII%" : "";
+                    categoryPattern += CategoryAIIISearch ? "%AIII%" : "";
+                    categoryPattern += CategoryAIVSearch ? "%AIV%" : "";
+                    categoryPattern += CategoryBSearch ? "%B%" : "";
+                    categoryPattern += CategoryCSearch ? "%C%" : "";
+                    categoryPattern += CategoryDSearch ? "%D%" : "";
+                    categoryPattern += CategoryESearch ? "%E%" : "";
+                    categoryPattern += CategoryFSearch ? "%F%" : "";
 
-                    if (!String.IsNullOrWhiteSpace(sss))
+                    if (!String.IsNullOrWhiteSpace(categoryPattern))
                     {
                         // A run of ticked categories such as "%AI%%B%" collapses to "%AI%B%", so
                         // the filter stays a single wildcard pattern in the order written above.
                         // Nothing ticked leaves the string empty and it is passed on as is.
-                        sss = sss.Replace("%%", "%");
+                        categoryPattern = categoryPattern.Replace("%%", "%");
                     }
 
 
@@ -380,7 +380,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     // -1 is sent.
                     CollectionHelper.Refresh(CertificateSearchCollection, Client.GetRegisterCertificate(_isTempCertificate, StartDateSearch, EndDateSearch, NameSearch, 
                         SerNumSearch, _inspectorateSearch != null ? _inspectorateSearch.Code : (int?)null, IsOnlyLastCertificateSearch, SerNumPersonSearch, IssueReasonSearch,
-                        sss, false, AllResultsSearch ? -1 : ResultsSearch));
+                        categoryPattern, false, AllResultsSearch ? -1 : ResultsSearch));
                 }
             }
         }
@@ -428,7 +428,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         protected override void Show()
         {
             _view.EditForm.Execute(ExecuteType.Edit, 
-                new CommonCertificateOperation { Id = SelectedItem.Id }, null, (object[])EditFormProperties);
+                new CommonCertificateOperation { Id = SelectedItem.Id }, null, EditFormProperties);
         }
 
         //Элемент главной коллекции
@@ -480,7 +480,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.Group, ShowPersonCommand1){ Caption = "Показать данные о владельце", LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/worker_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/worker_16.png") };
+                return new MyParentCommand(MyParentCommandType.Group, ShowSelectedPerson){ Caption = "Показать данные о владельце", LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/worker_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/worker_16.png") };
             }
         }
 
@@ -496,12 +496,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
         {
             if (item != null)
             {
-                var content = Client.GetView(_isTempCertificate, item.Id);
-                CollectionHelper.RefreshItem(CertificateCollection, content);
+                CollectionHelper.RefreshItem(CertificateCollection, Client.GetView(_isTempCertificate, item.Id));
             }
         }
 
-        private void ShowPersonCommand1()
+        private void ShowSelectedPerson()
         {
             if (SelectedItem != null)
             {
