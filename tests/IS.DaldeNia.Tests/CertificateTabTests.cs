@@ -190,7 +190,7 @@ namespace IS.DaldeNia.Tests
             Assert.Empty(Run(tab, caption));
             var opened = tab.Opened.Single();
             tab.Opened.Clear();
-            Assert.Equal(ExecuteType.Insert, opened.Item1);
+            Assert.Equal(ExecuteType.Create, opened.Item1);
             Assert.Null(opened.Item2);
             Assert.Equal(properties, opened.Item4);
             return opened.Item3;
@@ -263,17 +263,17 @@ namespace IS.DaldeNia.Tests
             {
                 Refused(tab, Issue, "Запрещено выдавать удостоверение лицам, у которых имеется удостоверение.");
                 Refused(tab, "Замена удостоверения, полученного в другой инспекции", "Запрещено заменять удостоверение.");
-                Opened(tab, Replace, holder.Id, TypeCertificate.ASDPL, 17L, false);
-                Opened(tab, "Замена удостоверения при утере ", holder.Id, TypeCertificate.ASDPL, 17L, false, true);
-                Opened(tab, "Открытие дополнительных категорий", holder.Id, TypeCertificate.ASDPL, 13L, false);
+                Opened(tab, Replace, holder.Id, TypeCertificate.Certificate, 17L, false);
+                Opened(tab, "Замена удостоверения при утере ", holder.Id, TypeCertificate.Certificate, 17L, false, true);
+                Opened(tab, "Открытие дополнительных категорий", holder.Id, TypeCertificate.Certificate, 13L, false);
             });
 
             var newcomer = Person(870205, "Новичков", new DateTime(1979, 6, 4));
             WithTab(newcomer, true, tab =>
             {
                 Refused(tab, Replace, "Запрещено заменять удостоверения.");
-                Opened(tab, "Замена удостоверения, полученного в другой инспекции", newcomer.Id, TypeCertificate.ASDPL, 11L, false);
-                var issued = Opened(tab, Issue, newcomer.Id, TypeCertificate.ASDPL, 19L, false);
+                Opened(tab, "Замена удостоверения, полученного в другой инспекции", newcomer.Id, TypeCertificate.Certificate, 11L, false);
+                var issued = Opened(tab, Issue, newcomer.Id, TypeCertificate.Certificate, 19L, false);
                 Licence<CertificateIssueOperation>(newcomer, "НН", 666666, 2024);
                 issued(null);
                 Assert.Equal("НН", Shown(tab, "teSerie"));
@@ -283,7 +283,7 @@ namespace IS.DaldeNia.Tests
             {
                 Refused(tab, "Замена временного удостоверения", "Запрещено заменять временное удостоверение.");
                 Refused(tab, Issue, "Отсутствует временное удостоверение");
-                Opened(tab, "Выдать временное удостоверение", newcomer.Id, TypeCertificate.TempASDPL, 18L, false);
+                Opened(tab, "Выдать временное удостоверение", newcomer.Id, TypeCertificate.TempCertificate, 18L, false);
             });
 
             // Только по заявлениям с портала госуслуг (настройка региона 130 = "1").
@@ -333,7 +333,7 @@ namespace IS.DaldeNia.Tests
                 Assert.Equal(ExecuteType.Update, edited.Item1);
                 Assert.IsType<CertificateIssueOperation>(edited.Item2);
                 Assert.Equal(replaced.Id, edited.Item2.Id);
-                Assert.Equal(new object[] { person.Id, TypeCertificate.ASDPL, 19L, false }, edited.Item4);
+                Assert.Equal(new object[] { person.Id, TypeCertificate.Certificate, 19L, false }, edited.Item4);
 
                 Assert.Equal(new[] { "Вы уверены, что хотите удалить запись?" }, Run(tab, "Откатить", text => DialogResult.No));
                 Assert.Equal("ЕЕ", Shown(tab, "teSerie"));

@@ -136,12 +136,12 @@ namespace IS.DaldeNia.Tests
         public void EducationDocumentMarkAndOpenOfficeRefusal()
         {
             var text = Sample.Printed(() => CertificateBlankWordManager.PrintEducationDocument(CertificateWithBlank(), Sample.Person(),
-                TypeCertificate.Udostoverenie, "Инспекция Далдении", "14", "1"));
+                TypeCertificate.Certificate, "Инспекция Далдении", "14", "1"));
             Assert.Contains("серия СВ № 123456", text);
             Assert.Contains("категории B, C", text);
 
             var refusal = Assert.Throws<Exception>(() => CertificateBlankWordManager.PrintEducationDocument(CertificateWithBlank(), Sample.Person(),
-                TypeCertificate.Udostoverenie, "Инспекция Далдении", "14", "2"));
+                TypeCertificate.Certificate, "Инспекция Далдении", "14", "2"));
             Assert.Equal("В OpenOffice данный отчет не поддерживается.", refusal.Message);
         }
 

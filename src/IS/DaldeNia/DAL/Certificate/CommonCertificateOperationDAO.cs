@@ -72,14 +72,6 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
-        /// Операция с удостоверением, из которой берутся данные.
-        /// </summary>
-        public CommonCertificateOperation GetCertificateView(long operationId)
-        {
-            return GetById(operationId);
-        }
-
-        /// <summary>
         /// Забывает запись, если сессия её загрузила.
         /// </summary>
         public void DeleteFromLocal(CommonCertificateOperation operation)

@@ -14,18 +14,11 @@ namespace IS.DaldeNia.UI.Certificate
     using System.Drawing;
     using System.Linq;
 
-    using IS.DaldeNia.BLL.Common.Parsers;
     using IS.DaldeNia.Core.Common;
     using IS.DaldeNia.Core.Data;
     using IS.DaldeNia.Core.Data.Consts.Certificate;
     using IS.DaldeNia.Platform.Core.Data;
-    using IS.DaldeNia.Platform.Core.Data.Consts;
     using IS.DaldeNia.Platform.DAL.Common;
-    using IS.DaldeNia.UI.Certificate.Views;
-    using IS.DaldeNia.UI.Common;
-    using IS.DaldeNia.UI.Common.ViewModels;
-    using IS.DaldeNia.Platform.Common;
-    using IS.DaldeNia.UI.Common.Helpers;
 
     /// <summary>
     /// Печать бланков удостоверений и заявлений через шаблоны Word
@@ -1073,7 +1066,7 @@ namespace IS.DaldeNia.UI.Certificate
 
             // The form has separate fields for a certificate and a temporary certificate. The type
             // chooses which set gets the data, and the other set is blanked.
-            if (typeCertificate == TypeCertificate.Udostoverenie)
+            if (typeCertificate == TypeCertificate.Certificate)
             {
                 // Single requires exactly one document that is not a laminating bag on the current
                 // operation. None or several throws, and nothing here catches it.
@@ -1415,7 +1408,7 @@ namespace IS.DaldeNia.UI.Certificate
 
             // The certificate type chooses which field set is filled. Single requires exactly one
             // non-laminating-bag document.
-            if (typeCertificate == TypeCertificate.Udostoverenie)
+            if (typeCertificate == TypeCertificate.Certificate)
             {
                 WordHelper.SetTemplate(
                     oWB,
@@ -2071,7 +2064,7 @@ namespace IS.DaldeNia.UI.Certificate
             }
 
             // The certificate type chooses which field set is filled, as in PrintDeclaration.
-            if (typeCertificate == TypeCertificate.Udostoverenie)
+            if (typeCertificate == TypeCertificate.Certificate)
             {
                 WordHelper.SetTemplate(
                     oWB,
@@ -2157,7 +2150,7 @@ namespace IS.DaldeNia.UI.Certificate
             WordHelper.SetTemplate(oWB, oApp, "Year", string.Format("{0:yy}", item.OperationDate));
             WordHelper.SetTemplate(oWB, oApp, "REGION_CODE", regionCode);
             // Only a certificate fills the number fields. Any other type blanks them.
-            if (typeCertificate == TypeCertificate.Udostoverenie)
+            if (typeCertificate == TypeCertificate.Certificate)
             {
                 // Single throws unless the operation holds exactly one document that is not a
                 // laminating bag.
@@ -2579,9 +2572,7 @@ namespace IS.DaldeNia.UI.Certificate
                 return;
             }
 
-            // Address commas are removed here through StringParserAdapter, not ReportHelper as in
-            // the other methods of this class.
-            string address = StringParserAdapter.RemoveCommas(person.FullAddress, removeCommas);
+            string address = ReportHelper.RemoveCommas(person.FullAddress, removeCommas);
             string personInfo = string.Format("{0} \r\nДата рождения: {1} \r\nПроживает: {2}", person.Fullname, DateHelper.GetDate(person.BirthDate), address);
             // The underscore line separates the person block from the certificate list in the
             // printed text.

@@ -55,7 +55,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     // person.Number.Value throws if the person record has no Number.
                     List<TempCertificateIssueOperation> temps = GetDAO<TempCertificateIssueOperationDAO>().GetAllOnPersonNumber(person.Number.Value);
 
-                    if (_executeType == ExecuteType.Insert || _executeType == ExecuteType.InsertManager)
+                    if (_executeType == ExecuteType.Create || _executeType == ExecuteType.InsertManager)
                     {
                         // When AllowPrint is false the new operation is taken to be not yet
                         // stored, so the unsaved Model is added to keep it on the card; otherwise
@@ -82,7 +82,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     List<CertificateIssueOperation> certificates = GetDAO<CertificateIssueOperationDAO>().GetAllOnPersonNumber(person.Number.Value);
 
-                    if (_executeType == ExecuteType.Insert || _executeType == ExecuteType.InsertManager)
+                    if (_executeType == ExecuteType.Create || _executeType == ExecuteType.InsertManager)
                     {
                         if (!AllowPrint)
                         {

@@ -352,7 +352,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             // false.
             if (properties.Length == 6 && executeType != ExecuteType.DEPRIVED_INFO && executeType != ExecuteType.EPGU)
             {
-                var certificateBeforeOperation = GetDAO<CommonCertificateOperationDAO>().GetCertificateView((long)properties[5]);
+                var certificateBeforeOperation = GetDAO<CommonCertificateOperationDAO>().GetById((long)properties[5]);
                 if (certificateBeforeOperation != null)
                 {
                     Model.AI = certificateBeforeOperation.AI;

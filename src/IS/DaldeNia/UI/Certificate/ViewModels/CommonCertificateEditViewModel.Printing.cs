@@ -73,7 +73,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 // A temporary certificate goes to its own blank. The non-temporary branch covers
                 // every other certificate type.
-                if (this._typeCertificate == TypeCertificate.Temp)
+                if (this._typeCertificate == TypeCertificate.TempCertificate)
                 {
                     // Single requires exactly one attached document that is not a laminating bag.
                     // It throws if there are none or more than one. The same query runs twice,
@@ -160,7 +160,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     E = Model.E ? "E" : "***",
                     SpecialNote = Model.SpecialNotes,
                     CodeRegion2 = Current.RegionCode,
-                    StartDate = _typeCertificate == TypeCertificate.Temp
+                    StartDate = _typeCertificate == TypeCertificate.TempCertificate
                     ? ((TempCertificateIssueOperation)Model).StartDate
                     : null
                 };
@@ -242,7 +242,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         else
                         {
                             certificate = Client.GetActiveCertificate(person.Number.Value,
-                                this._typeCertificate == TypeCertificate.First);
+                                this._typeCertificate == TypeCertificate.Certificate);
                         }
                     }
                 }
@@ -289,7 +289,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         else
                         {
                             certificate = Client.GetActiveCertificate(person.Number.Value,
-                                this._typeCertificate == TypeCertificate.First);
+                                this._typeCertificate == TypeCertificate.Certificate);
                         }
                     }
                 }
@@ -431,7 +431,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         else
                         {
                             certificate = Client.GetActiveCertificate(person.Number.Value,
-                                this._typeCertificate == TypeCertificate.First);
+                                this._typeCertificate == TypeCertificate.Certificate);
                         }
                     }
                 }
@@ -473,7 +473,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         else
                         {
                             certificate = Client.GetActiveCertificate(person.Number.Value,
-                                this._typeCertificate == TypeCertificate.First);
+                                this._typeCertificate == TypeCertificate.Certificate);
                         }
                     }
                 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using IS.DaldeNia.BLL.Common;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.Core.Data.View;

@@ -589,10 +589,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             // operation code and a flag.
             object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 19L,false
+                        Core.Data.Consts.Certificate.TypeCertificate.Certificate, 19L,false
                        };
 
-            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                     null, item =>
                     {
                         // The tab label is refreshed only after a first issue, because the person
@@ -650,10 +650,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
            object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, operationType,false,true,Certificate.Id
+                        Core.Data.Consts.Certificate.TypeCertificate.Certificate, operationType,false,true,Certificate.Id
                        };
 
-            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                     null, item => { RefreshDataForm(); }, additionalParams);
 
         }
@@ -690,11 +690,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
             object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.TempASDPL, 18L,
+                        Core.Data.Consts.Certificate.TypeCertificate.TempCertificate, 18L,
                         false
                        };
 
-            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                    null, item => { RefreshDataForm(); }, additionalParams);
 
 
@@ -724,10 +724,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     object[] additionalParams = new object[] {
                             _person,
-                            Core.Data.Consts.Certificate.TypeCertificate.TempASDPL, 31L,false
+                            Core.Data.Consts.Certificate.TypeCertificate.TempCertificate, 31L,false
                        };
 
-                    _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+                    _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                             null, item => { RefreshDataForm(); }, additionalParams);
                     return;
                 }
@@ -773,10 +773,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                      object[] additionalParams = new object[] {
                             _person,
-                            Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 17L,false
+                            Core.Data.Consts.Certificate.TypeCertificate.Certificate, 17L,false
                        };
 
-                    _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+                    _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                             null, item => { RefreshDataForm(); }, additionalParams);
 
                     return;
@@ -817,11 +817,11 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     object[] additionalParams = new object[] {
                             _person,
-                            Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 17L ,false,
+                            Core.Data.Consts.Certificate.TypeCertificate.Certificate, 17L ,false,
                             true
                        };
 
-                    _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+                    _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                             null, item => { RefreshDataForm(); }, additionalParams);
 
                     return;
@@ -853,10 +853,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                     {
                         object[] additionalParams = new object[] {
                             _person,
-                            Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 13L,false
+                            Core.Data.Consts.Certificate.TypeCertificate.Certificate, 13L,false
                        };
 
-                        _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+                        _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                                 null, item => { RefreshDataForm(); }, additionalParams);
 
                         return;
@@ -912,9 +912,9 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
             object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 11L,false
+                        Core.Data.Consts.Certificate.TypeCertificate.Certificate, 11L,false
                        };
-            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Insert,
+            _view.CommonCertificateOperationForm.Execute(Platform.Core.Data.Enum.ExecuteType.Create,
                     null, item =>
                     {
                         RefreshDataForm();
@@ -1337,7 +1337,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                      object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 19L,false
+                        Core.Data.Consts.Certificate.TypeCertificate.Certificate, 19L,false
                        };
 
                     ((IDataView<CommonCertificateOperation>)_view).EditForm.Execute(executeType, new CertificateIssueOperation() { Id= currentView.Id},
@@ -1355,7 +1355,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.TempASDPL, 18L,false
+                        Core.Data.Consts.Certificate.TypeCertificate.TempCertificate, 18L,false
                        };
 
                     ((IDataView<CommonCertificateOperation>)_view).EditForm.Execute(executeType, new TempCertificateIssueOperation() { Id = currentView.Id },
@@ -1495,7 +1495,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                         object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.ASDPL, 19L,false
+                        Core.Data.Consts.Certificate.TypeCertificate.Certificate, 19L,false
                        };
 
                         ((IDataView<CommonCertificateOperation>)_view).EditForm.Execute(executeType, new CertificateIssueOperation() {Id=Certificate.Id},
@@ -1517,7 +1517,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                         object[] additionalParams = new object[] {
                         _person,
-                        Core.Data.Consts.Certificate.TypeCertificate.TempASDPL, 18L,false
+                        Core.Data.Consts.Certificate.TypeCertificate.TempCertificate, 18L,false
                        };
 
                         ((IDataView<CommonCertificateOperation>)_view).EditForm.Execute(executeType, new TempCertificateIssueOperation() { Id = Certificate.Id },
@@ -1593,14 +1593,14 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     _view.CertificateCardForm.Execute(Platform.Core.Data.Enum.ExecuteType.Show,
                      new CertificateIssueOperation() { Id = Certificate.Id }, null, 
-                      new object[] { _personView, Core.Data.Consts.Certificate.TypeCertificate.ASDPL } );
+                      new object[] { _personView, Core.Data.Consts.Certificate.TypeCertificate.Certificate } );
                     return;
                 }                                        
                 {
 
                     _view.CertificateCardForm.Execute(Platform.Core.Data.Enum.ExecuteType.Show,
                      new TempCertificateIssueOperation() { Id = Certificate.Id }, null,
-                       new object[] { _personView, Core.Data.Consts.Certificate.TypeCertificate.TempASDPL });
+                       new object[] { _personView, Core.Data.Consts.Certificate.TypeCertificate.TempCertificate });
                 }
             }
         }
@@ -1626,7 +1626,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 _view.CertificateCardForm.Execute(Platform.Core.Data.Enum.ExecuteType.Show,
                      new CertificateIssueOperation() { Id = (ArchiveCertificateCollection.CurrentItem as CertificateIssueView).Id }, null, 
-                     new object[] { _personView, Core.Data.Consts.Certificate.TypeCertificate.ASDPL } );
+                     new object[] { _personView, Core.Data.Consts.Certificate.TypeCertificate.Certificate } );
             }
         }
 

@@ -407,9 +407,9 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 // certificate with 19L, anything else as an extract with 18L.
                 if (SelectedItem.GetType() == typeof(CertificateIssueOperation))
                 {
-                    return new object[] { SelectedItem.Person_Id, TypeCertificate.RegCertificate, 19L, true };
+                    return new object[] { SelectedItem.Person_Id, TypeCertificate.Certificate, 19L, true };
                 }
-                return new object[] { SelectedItem.Person_Id, TypeCertificate.RegExtract, 18L, true };
+                return new object[] { SelectedItem.Person_Id, TypeCertificate.TempCertificate, 18L, true };
             }
         }
 
@@ -419,9 +419,9 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             {
                 if (SearchSelectedItem.GetType() == typeof(CertificateIssueOperation))
                 {
-                    return new object[] { SearchSelectedItem.Person_Id, TypeCertificate.RegCertificate, 19L, true };
+                    return new object[] { SearchSelectedItem.Person_Id, TypeCertificate.Certificate, 19L, true };
                 }
-                return new object[] { SearchSelectedItem.Person_Id, TypeCertificate.RegExtract, 18L, true };
+                return new object[] { SearchSelectedItem.Person_Id, TypeCertificate.TempCertificate, 18L, true };
             }
         }
 

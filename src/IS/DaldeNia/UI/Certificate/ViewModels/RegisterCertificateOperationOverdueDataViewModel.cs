@@ -147,12 +147,12 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
             get
             {
                 // The runtime type picks the edit form setup. CertificateIssueOperation opens as
-                // TractorDrivers with 19L; every other operation opens as Drivers with 18L.
+                // Certificate with 19L; every other operation opens as TempCertificate with 18L.
                 // SelectedItem must not be null here.
                 if (this.SelectedItem.GetType() == typeof(CertificateIssueOperation)) 
-                    return new object[] { this.SelectedItem.Person_Id, TypeCertificate.TractorDrivers, 19L, true};
+                    return new object[] { this.SelectedItem.Person_Id, TypeCertificate.Certificate, 19L, true};
 
-                return new object[] { this.SelectedItem.Person_Id, TypeCertificate.Drivers, 18L, true };
+                return new object[] { this.SelectedItem.Person_Id, TypeCertificate.TempCertificate, 18L, true };
             }
         }
 

@@ -1,7 +1,7 @@
 namespace IS.DaldeNia.Core.Data.Consts.Certificate
 {
     /// <summary>
-    /// Вид удостоверения. Разные имена одного вида означают одно значение.
+    /// Вид удостоверения.
     /// </summary>
     public enum TypeCertificate
     {
@@ -9,20 +9,11 @@ namespace IS.DaldeNia.Core.Data.Consts.Certificate
         /// Удостоверение тракториста-машиниста (операция 19).
         /// </summary>
         Certificate = 1,
-        Udostoverenie = Certificate,
-        First = Certificate,
-        ASDPL = Certificate,
-        RegCertificate = Certificate,
-        TractorDrivers = Certificate,
 
         /// <summary>
         /// Временное удостоверение (операция 18).
         /// </summary>
         TempCertificate = 2,
-        Temp = TempCertificate,
-        TempASDPL = TempCertificate,
-        RegExtract = TempCertificate,
-        Drivers = TempCertificate,
 
         /// <summary>
         /// Удостоверения прежних образцов.

@@ -8,11 +8,6 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         Add,
         AddCommand,
         Create,
-
-        /// <summary>
-        /// Новая операция; то же, что Create.
-        /// </summary>
-        Insert = Create,
         InsertManager,
         Edit,
         Update,
