@@ -383,10 +383,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                 {
                     if ((bool) properties[5])
                     {
-                        var epguViewModel = GetDAO<EPGUCertificateIssueStatementDAO>().GetById((long) properties[4]);
-                        if (epguViewModel != null)
+                        var epguStatement = GetDAO<EPGUCertificateIssueStatementDAO>().GetById((long) properties[4]);
+                        if (epguStatement != null)
                         {
-                            Model.EPGUStatement_Id = epguViewModel.PguId;
+                            Model.EPGUStatement_Id = epguStatement.PguId;
                             // The active certificate is read before the statement fields are
                             // applied. Whether it exists decides below between type 11 and type
                             // 17.
@@ -396,27 +396,27 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                             // Statement flags only ever set categories. A category already set is
                             // never cleared here.
-                            if (epguViewModel.AI) Model.AI = true;
-                            if (epguViewModel.AII) Model.AII = true;
-                            if (epguViewModel.AIII) Model.AIII = true;
-                            if (epguViewModel.AIV) Model.AIV = true;
-                            if (epguViewModel.B) Model.B = true;
-                            if (epguViewModel.C) Model.C = true;
-                            if (epguViewModel.D) Model.D = true;
-                            if (epguViewModel.E) Model.E = true;
-                            if (epguViewModel.F) Model.F = true;
+                            if (epguStatement.AI) Model.AI = true;
+                            if (epguStatement.AII) Model.AII = true;
+                            if (epguStatement.AIII) Model.AIII = true;
+                            if (epguStatement.AIV) Model.AIV = true;
+                            if (epguStatement.B) Model.B = true;
+                            if (epguStatement.C) Model.C = true;
+                            if (epguStatement.D) Model.D = true;
+                            if (epguStatement.E) Model.E = true;
+                            if (epguStatement.F) Model.F = true;
 
                             // Passing either the theory or the practice part of a category also
                             // sets that category.
-                            if (epguViewModel.TheoryAI == true || epguViewModel.PracticeAI == true) Model.AI = true;
-                            if (epguViewModel.TheoryAII == true || epguViewModel.PracticeAII == true) Model.AII = true;
-                            if (epguViewModel.TheoryAIII == true || epguViewModel.PracticeAIII == true) Model.AIII = true;
-                            if (epguViewModel.TheoryAIV == true || epguViewModel.PracticeAIV == true) Model.AIV = true;
-                            if (epguViewModel.TheoryBOperationOfCar == true || epguViewModel.TheoryBSafeExploitation == true || epguViewModel.PracticeB == true) Model.B = true;
-                            if (epguViewModel.TheoryCOperationOfCar == true || epguViewModel.TheoryCSafeExploitation == true || epguViewModel.PracticeC == true) Model.C = true;
-                            if (epguViewModel.TheoryDOperationOfCar == true || epguViewModel.TheoryDSafeExploitation == true || epguViewModel.PracticeD == true) Model.D = true;
-                            if (epguViewModel.TheoryEOperationOfCar == true || epguViewModel.TheoryESafeExploitation == true || epguViewModel.PracticeE == true) Model.E = true;
-                            if (epguViewModel.TheoryFOperationOfCar == true || epguViewModel.TheoryFSafeExploitation == true || epguViewModel.PracticeF == true) Model.F = true;
+                            if (epguStatement.TheoryAI == true || epguStatement.PracticeAI == true) Model.AI = true;
+                            if (epguStatement.TheoryAII == true || epguStatement.PracticeAII == true) Model.AII = true;
+                            if (epguStatement.TheoryAIII == true || epguStatement.PracticeAIII == true) Model.AIII = true;
+                            if (epguStatement.TheoryAIV == true || epguStatement.PracticeAIV == true) Model.AIV = true;
+                            if (epguStatement.TheoryBOperationOfCar == true || epguStatement.TheoryBSafeExploitation == true || epguStatement.PracticeB == true) Model.B = true;
+                            if (epguStatement.TheoryCOperationOfCar == true || epguStatement.TheoryCSafeExploitation == true || epguStatement.PracticeC == true) Model.C = true;
+                            if (epguStatement.TheoryDOperationOfCar == true || epguStatement.TheoryDSafeExploitation == true || epguStatement.PracticeD == true) Model.D = true;
+                            if (epguStatement.TheoryEOperationOfCar == true || epguStatement.TheoryESafeExploitation == true || epguStatement.PracticeE == true) Model.E = true;
+                            if (epguStatement.TheoryFOperationOfCar == true || epguStatement.TheoryFSafeExploitation == true || epguStatement.PracticeF == true) Model.F = true;
 
                             #endregion
 
@@ -428,74 +428,74 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             // example, notes "X" then "Y" give ",X,Y", which is trimmed below to
                             // "X,Y".
                             Model.SpecialNotes = "";
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesAI))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesAI))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesAI.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesAI.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesAI);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesAI);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesAII))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesAII))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesAII.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesAII.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesAII);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesAII);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesAIII))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesAIII))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesAIII.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesAIII.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesAIII);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesAIII);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesAIV))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesAIV))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesAIV.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesAIV.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesAIV);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesAIV);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesB))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesB))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesB.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesB.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesB);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesB);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesC))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesC))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesC.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesC.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesC);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesC);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesD))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesD))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesD.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesD.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesD);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesD);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesE))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesE))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesE.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesE.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesE);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesE);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotesF))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotesF))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotesF.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotesF.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotesF);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotesF);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguViewModel.SpecialNotes))
+                            if (!string.IsNullOrWhiteSpace(epguStatement.SpecialNotes))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguViewModel.SpecialNotes.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguStatement.SpecialNotes.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguViewModel.SpecialNotes);
+                                    Model.SpecialNotes += "," + UpRegister(epguStatement.SpecialNotes);
                                 }
                             }
 
@@ -512,25 +512,25 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                             // Text fields from the statement pass through UpRegister. Dates are
                             // copied unchanged.
-                            Model.ReasonIssued = UpRegister(epguViewModel.IssueReason);
-                            Model.MedicalCertificateIssued = UpRegister(epguViewModel.MedicalCertificateIssued);
-                            Model.MedicalCertificateIssueDate = epguViewModel.MedicalCertificateIssueDate;
-                            Model.MedicalCertificateNumber = UpRegister(epguViewModel.MedicalCertificateNumber);
-                            Model.ExamProtocolDate = epguViewModel.ExamProtocolDate;
-                            Model.ExamProtocolNumber = UpRegister(epguViewModel.ExamProtocolNumber);
+                            Model.ReasonIssued = UpRegister(epguStatement.IssueReason);
+                            Model.MedicalCertificateIssued = UpRegister(epguStatement.MedicalCertificateIssued);
+                            Model.MedicalCertificateIssueDate = epguStatement.MedicalCertificateIssueDate;
+                            Model.MedicalCertificateNumber = UpRegister(epguStatement.MedicalCertificateNumber);
+                            Model.ExamProtocolDate = epguStatement.ExamProtocolDate;
+                            Model.ExamProtocolNumber = UpRegister(epguStatement.ExamProtocolNumber);
 
                             #endregion
 
                             #region Поля которые отливаются при замене удостоверения
 
-                            (Model as CertificateIssueOperation).SerieCertificateBefore = UpRegister(epguViewModel.SerieCertificateBefore);
+                            (Model as CertificateIssueOperation).SerieCertificateBefore = UpRegister(epguStatement.SerieCertificateBefore);
                             // Only a positive integer is kept as the previous number. For example,
                             // "0", "-5" or "12A" all give null.
                             int convertedNumberAttempt = -1;
-                            (Model as CertificateIssueOperation).NumberCertificateBefore = int.TryParse(epguViewModel.NumberCertificateBefore, out convertedNumberAttempt) && convertedNumberAttempt > 0 ? Convert.ToInt32(epguViewModel.NumberCertificateBefore) : (int?)null;
-                            (Model as CertificateIssueOperation).IssueCertificateBefore = UpRegister(epguViewModel.IssuedCertificateBefore);
-                            (Model as CertificateIssueOperation).IssueDateCertificateBefore = epguViewModel.IssueDateCertificateBefore;
-                            (Model as CertificateIssueOperation).CategoryCertificateBefore = UpRegister(epguViewModel.CategoryCertificateBefore);
+                            (Model as CertificateIssueOperation).NumberCertificateBefore = int.TryParse(epguStatement.NumberCertificateBefore, out convertedNumberAttempt) && convertedNumberAttempt > 0 ? Convert.ToInt32(epguStatement.NumberCertificateBefore) : (int?)null;
+                            (Model as CertificateIssueOperation).IssueCertificateBefore = UpRegister(epguStatement.IssuedCertificateBefore);
+                            (Model as CertificateIssueOperation).IssueDateCertificateBefore = epguStatement.IssueDateCertificateBefore;
+                            (Model as CertificateIssueOperation).CategoryCertificateBefore = UpRegister(epguStatement.CategoryCertificateBefore);
 
                             #region Если нет действующего УС или ВУС - меняем тип операции ОБМЕН или ЗАМЕНА(здесь)
                             // No active certificate, but the statement names a previous series or
@@ -600,7 +600,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             // The education list is rebuilt from the statement, dropping anything
                             // gathered earlier in this constructor.
                             EducationDocumentICollection = new List<EducationDocument>();
-                            foreach (EPGUEducationDocument ed in epguViewModel.EPGUEducationDocument)
+                            foreach (EPGUEducationDocument ed in epguStatement.EPGUEducationDocument)
                             {
                                 #region проставление галок
 
@@ -708,7 +708,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                             // The bound collection is replaced only when the statement carried
                             // education documents. Otherwise the earlier collection stays.
-                            if (epguViewModel.EPGUEducationDocument.Count > 0)
+                            if (epguStatement.EPGUEducationDocument.Count > 0)
                             {
                                 EducationDocumentCollection = new EducationDocumentObservableCollection<EducationDocument>(EducationDocumentICollection,
                                                                  GetDAO<EducationDocumentDAO>(), IsReadOnly, 
@@ -729,19 +729,19 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                         // A temporary-certificate statement sets only categories B to F. Its
                         // education documents feed categories and notes but are never added to the
                         // collection.
-                        var epguTempViewModel = GetDAO<EPGUTempCertificateIssueStatementDAO>().GetById((long)properties[4]);
-                        if (epguTempViewModel != null)
+                        var epguTempStatement = GetDAO<EPGUTempCertificateIssueStatementDAO>().GetById((long)properties[4]);
+                        if (epguTempStatement != null)
                         {
-                            Model.EPGUStatement_Id = epguTempViewModel.PguId;
+                            Model.EPGUStatement_Id = epguTempStatement.PguId;
                             var activeCertificate = GetDAO<CommonCertificateOperationDAO>().GetActiveCertificate(_personNumber, _isCertificate);
 
                             #region проставление галок
 
-                            if (epguTempViewModel.B) Model.B = true;
-                            if (epguTempViewModel.C) Model.C = true;
-                            if (epguTempViewModel.D) Model.D = true;
-                            if (epguTempViewModel.E) Model.E = true;
-                            if (epguTempViewModel.F) Model.F = true;
+                            if (epguTempStatement.B) Model.B = true;
+                            if (epguTempStatement.C) Model.C = true;
+                            if (epguTempStatement.D) Model.D = true;
+                            if (epguTempStatement.E) Model.E = true;
+                            if (epguTempStatement.F) Model.F = true;
 
                             #endregion
 
@@ -750,67 +750,67 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             // Notes for the temporary statement follow the same comma-join and
                             // trim rule as the permanent one.
                             Model.SpecialNotes = "";
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesAI))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesAI))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesAI.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesAI.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesAI);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesAI);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesAII))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesAII))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesAII.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesAII.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesAII);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesAII);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesAIII))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesAIII))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesAIII.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesAIII.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesAIII);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesAIII);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesAIV))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesAIV))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesAIV.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesAIV.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesAIV);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesAIV);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesB))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesB))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesB.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesB.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesB);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesB);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesC))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesC))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesC.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesC.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesC);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesC);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesD))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesD))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesD.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesD.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesD);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesD);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesE))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesE))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesE.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesE.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesE);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesE);
                                 }
                             }
-                            if (!string.IsNullOrWhiteSpace(epguTempViewModel.SpecialNotesF))
+                            if (!string.IsNullOrWhiteSpace(epguTempStatement.SpecialNotesF))
                             {
-                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempViewModel.SpecialNotesF.Trim()) == -1)
+                                if (Model.SpecialNotes == null || Model.SpecialNotes.IndexOf(epguTempStatement.SpecialNotesF.Trim()) == -1)
                                 {
-                                    Model.SpecialNotes += "," + UpRegister(epguTempViewModel.SpecialNotesF);
+                                    Model.SpecialNotes += "," + UpRegister(epguTempStatement.SpecialNotesF);
                                 }
                             }
                             
@@ -823,10 +823,10 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
 
                             #region специальные поля EPGUCertificateIssueStatement
 
-                            Model.ReasonIssued = UpRegister(epguTempViewModel.IssueReason);
-                            Model.MedicalCertificateIssued = UpRegister(epguTempViewModel.MedicalCertificateIssued);
-                            Model.MedicalCertificateIssueDate = epguTempViewModel.MedicalCertificateIssueDate;
-                            Model.MedicalCertificateNumber = UpRegister(epguTempViewModel.MedicalCertificateNumber);
+                            Model.ReasonIssued = UpRegister(epguTempStatement.IssueReason);
+                            Model.MedicalCertificateIssued = UpRegister(epguTempStatement.MedicalCertificateIssued);
+                            Model.MedicalCertificateIssueDate = epguTempStatement.MedicalCertificateIssueDate;
+                            Model.MedicalCertificateNumber = UpRegister(epguTempStatement.MedicalCertificateNumber);
 
                             #endregion
 
@@ -845,7 +845,7 @@ namespace IS.DaldeNia.UI.Certificate.ViewModels
                             var qualificationString = String.Empty;
 
                             EducationDocumentICollection = new List<EducationDocument>();
-                            foreach (var ed in epguTempViewModel.EPGUTempEducationDocument)
+                            foreach (var ed in epguTempStatement.EPGUTempEducationDocument)
                             {
                                 #region проставление галок
 
